@@ -199,6 +199,18 @@ namespace AlviVio
             public System.Drawing.Color line_color;
         }
 
+        //插补段类型，与各插补段类的moveType一致
+        public enum CrdMoveType : ushort
+        {
+            LINEAR = 1,
+            PLANE_ARCC = 2,
+            PLANE_ARCR = 3,
+            PLANE_ARC3P = 4,
+            SPACE_ARCC = 5,
+            SPACE_ARC3P = 6,
+            PLANE_ELLIPSE = 7,
+        }
+
         //坐标系基本信息
         public abstract class CrdMoveBase
         {

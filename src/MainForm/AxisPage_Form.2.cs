@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using AlviVio.MotionClass;
 using AlviVio.Properties;
 using WeifenLuo.WinFormsUI.Docking;
 namespace AlviVio.MainForm

@@ -1,7 +1,5 @@
 #region using
 
-using AlviVio.Device;
-using AlviVio.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,11 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using AlviVio.ConstDefine;
-using AlviVio.DataStruct.Card;
-using AlviVio.DataStruct.Math;
-using AlviVio.Dialog.Prompt;
-using AlviVio.Dialog.Setting;
 
 namespace AlviVio.MainForm
 {

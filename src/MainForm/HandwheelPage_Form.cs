@@ -1,5 +1,3 @@
-using Evmenex;
-using AlviVio.Guild_Design.Extend;
 using System;
 using System.Collections.Generic;
 using System.Linq;
