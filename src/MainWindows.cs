@@ -32,6 +32,7 @@ namespace AlviVio
         public MainWindows()
         {
             InitializeComponent();
+            dockPanel1.Theme = new PlainTheme();
             // Other forms reach dockPanel1 through this handle, so it is set right after the
             // controls exist.
             Global.Instance.MainWindowsHandle = this;
@@ -221,7 +222,8 @@ namespace AlviVio
                     // changed dictionary.
                     foreach (var formId in Global.Instance.FormDirctionary)
                     {
-                        if (formId.Value.IsActivated)
+                        // Under Mono IsActivated stays false, so the page is the one shown in the document pane.
+                        if (formId.Value == dockPanel1.ActiveDocumentPane?.ActiveContent)
                         {
                             formId.Value.Close();
                             Global.Instance.FormDirctionary.Remove(formId.Key);
@@ -230,7 +232,8 @@ namespace AlviVio
                     }
                     break;
                 case "close_all_windows_item":
-                    foreach (var form in Global.Instance.FormDirctionary)
+                    // Each page's FormClosing removes its own key, so the loop runs over a copy.
+                    foreach (var form in Global.Instance.FormDirctionary.ToArray())
                     {
                         form.Value.Close();
                     }
