@@ -1,4 +1,0 @@
-namespace AlviVio.MainForm {
-}
-namespace AlviVio {
-}
