@@ -15,7 +15,8 @@ namespace AlviVio.Tests
             Assert.True(MainWindows.isConnect);
             Assert.Equal("就绪", Ui.Do(() => Ui.Field<ToolStripStatusLabel>(main, "toolStripStatusLabel1").Text));
             var root = Ui.Do(() => Global.Instance.CardListFormHandle.cardList_treeView.Nodes[0]);
-            Assert.Equal("PMC2012-P-0", root.Text);
+            Assert.Equal(new[] { "PMC2012-P-0", "PMC1012-P-1", "PIO6464-P-2" },
+                Ui.Do(() => Global.Instance.CardListFormHandle.cardList_treeView.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
             Assert.Contains(root.Nodes.Cast<TreeNode>(), n => n.Text == "模块-插补");
             Assert.Contains("MC_Open(", Ui.Log);
             Assert.True(Ui.Do(() => Global.Instance.FirstFormHandle.Visible));

@@ -26,6 +26,8 @@ namespace AlviVio.Tests
                 {
                     if (main == null)
                     {
+                        // The stand-in driver reports these cards, at indices 0, 1 and 2.
+                        Environment.SetEnvironmentVariable("MCDLL_SIM_PRODUCT", "PMC2012-P,PMC1012-P,PIO6464-P");
                         var shown = new ManualResetEvent(false);
                         Exception failed = null;
                         var thread = new Thread(() =>
