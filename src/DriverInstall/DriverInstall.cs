@@ -38,7 +38,7 @@ namespace AlviVio.DriverInstall
         private void DriverInstall_Shown(object sender, EventArgs e)
         {
             // 驱动安装程序（脚本）放在程序目录下的 DriverInstall 文件夹中
-            string script = Path.Combine(Application.StartupPath, "DriverInstall", "install.sh");
+            string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DriverInstall", "install.sh");
             installProc.StartInfo.FileName = "/bin/sh";
             installProc.StartInfo.Arguments = "\"" + script + "\" " + driverType + " " + driverAction;
             installProc.StartInfo.UseShellExecute = false;
