@@ -491,7 +491,8 @@ namespace AlviVio.MainForm
                     }
                     ushort circleNum6 = (ushort)(numericUpDown_circle.Value);
                     // aLen comes from the box labeled as the long semi-axis and bLen from the
-                    // short one. The summary below prints the short axis first.
+                    // short one; the page sends bLen as short_len and aLen as long_len. The
+                    // summary below prints the short axis first.
                     double a_len = Convert.ToDouble(textBox_aLen.Text);
                     double b_len = Convert.ToDouble(textBox_bLen.Text);
 

@@ -273,7 +273,7 @@ namespace AlviVio.MainForm
                     case (UInt16)Global.CrdMoveType.PLANE_ELLIPSE:
                         {
                             Global.CrdMove_PlaneEllipse moveStruct = moveBase as Global.CrdMove_PlaneEllipse;
-                            Global.Instance.MotionFuncHandle.mc_move_plane_ellipse(moveStruct.connectNo, moveStruct.crdNo, moveStruct.axisNum, moveStruct.axisList, moveStruct.targetPos, moveStruct.cenPos, moveStruct.aLen, moveStruct.bLen, moveStruct.arcDir, moveStruct.circle, moveStruct.crdMode);
+                            Global.Instance.MotionFuncHandle.mc_move_plane_ellipse(moveStruct.connectNo, moveStruct.crdNo, moveStruct.axisNum, moveStruct.axisList, moveStruct.targetPos, moveStruct.cenPos, moveStruct.bLen, moveStruct.aLen, moveStruct.arcDir, moveStruct.circle, moveStruct.crdMode);
                         }
                         break;
                 }
