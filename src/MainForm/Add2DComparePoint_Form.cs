@@ -122,11 +122,10 @@ namespace AlviVio.MainForm
                             numericUpDown_ioOutTime.Value
                             );
 
-                        // Packs both axis indices into one value as first * 10 + second, e.g. axes
-                        // 2 and 5 give 25. The pair can only be split again while the second index
-                        // stays below 10.
-                        parentFormHandle.dataGridView_2DCompare.Rows[index].Cells[1].Tag = comboBox_1axisNo.SelectedIndex * 10 + comboBox_2axisNo.SelectedIndex;
-                        // Same packing as the axis tag: command position is 0 and feedback
+                        // Packs both axis indices into one value as first * 100 + second, e.g. axes
+                        // 9 and 10 give 910 (with * 10 they gave 100, read back as axes 10 and 0).
+                        parentFormHandle.dataGridView_2DCompare.Rows[index].Cells[1].Tag = comboBox_1axisNo.SelectedIndex * 100 + comboBox_2axisNo.SelectedIndex;
+                        // Packed as first * 10 + second: command position is 0 and feedback
                         // position is 1, so 0 and 1 give 1.
                         parentFormHandle.dataGridView_2DCompare.Rows[index].Cells[2].Tag = comboBox_1compareSource.SelectedIndex * 10 + comboBox_2compareSource.SelectedIndex;
                         // Same packing: "less than" is 0 and "greater or equal" is 1.

@@ -264,6 +264,7 @@ namespace AlviVio.MainForm
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView_signleCompare.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dataGridView_signleCompare.ContextMenuStrip = this.dataGridViewMenuStrip;
             this.dataGridView_signleCompare.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView_signleCompare.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.numberColumn,

@@ -145,6 +145,7 @@ namespace AlviVio.MainForm
                         // formFlag is static, so it must be set before each dialog is built. In
                         // this file 0 is used for add and 1 for edit.
                         AddComparePoint_Form.formFlag = 0;
+                        this.dataGridViewMenuStrip.Close();
                         AddComparePoint_Form addComparePoint_Form = new AddComparePoint_Form(objectNo, this);
                         addComparePoint_Form.ShowDialog(this);
                         break;
@@ -155,6 +156,7 @@ namespace AlviVio.MainForm
                         if (currentRow != null)
                         {
                             AddComparePoint_Form.formFlag = 1;
+                            this.dataGridViewMenuStrip.Close();
                             AddComparePoint_Form addComparePoint_Form = new AddComparePoint_Form(objectNo, this);
                             addComparePoint_Form.ShowDialog(this);
                         }

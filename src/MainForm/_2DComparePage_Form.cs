@@ -142,8 +142,10 @@ namespace AlviVio.MainForm
             {
                 //获取dataGridView最后一行的数据
                 DataGridViewRow row = this.dataGridView_2DCompare.Rows[this.dataGridView_2DCompare.RowCount - 1];
+                row.Cells[0].Value = row.Index + 1;     //序号（Mono在行值填入前就触发RowsAdded，序号被覆盖为空）
                 // Add2DComparePoint_Form packs each pair into one Tag as first * 10 + second
-                // (cells 1, 2 and 4); the positions are the text "p1,p2" in cell 3.
+                // (cells 2 and 4; the axes in cell 1 as first * 100 + second); the positions are
+                // the text "p1,p2" in cell 3.
                 int axisTag = Convert.ToInt32(row.Cells[1].Tag);       //比较轴号
                 int srcTag = Convert.ToInt32(row.Cells[2].Tag);        //比较位置源，0：指令位置；1：反馈位置
                 int modeTag = Convert.ToInt32(row.Cells[4].Tag);       //比较模式，0：小于；1：大于等于
@@ -155,7 +157,7 @@ namespace AlviVio.MainForm
                 //开启二维软件比较
                 if (Global.Instance.MotionFuncHandle.mc_start_soft_2Dcmp(Global.Instance.AllCardList[objectNo].ConnectNo,//控制器号
                                                                         (ushort)numericUpDown_cmpChanel.Value,//比较通道
-                                                                        new ushort[] { (ushort)(axisTag / 10), (ushort)(axisTag % 10) },//比较轴号
+                                                                        new ushort[] { (ushort)(axisTag / 100), (ushort)(axisTag % 100) },//比较轴号
                                                                         new ushort[] { (ushort)(srcTag / 10), (ushort)(srcTag % 10) },//比较位置源
                                                                         1,//保留参数
                                                                         new double[] { Convert.ToDouble(pos[0]), Convert.ToDouble(pos[1]) },//比较位置
