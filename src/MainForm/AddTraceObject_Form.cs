@@ -201,9 +201,8 @@ namespace AlviVio.MainForm
             int temp3 = this.comboBox_dataSize.SelectedIndex;
             if (temp3 != -1)
             {
-                // The selected position is sent, not the byte count shown: choosing 8 sends 3,
-                // choosing 1 sends 0.
-                dataBytes = Convert.ToUInt16(temp3);
+                // The byte count shown is sent, not its position in the list.
+                dataBytes = Convert.ToUInt16(this.comboBox_dataSize.SelectedItem);
             }
             else
             {

@@ -364,6 +364,7 @@ namespace AlviVio.MainForm
             this.comboBox_samplingMode.Name = "comboBox_samplingMode";
             this.comboBox_samplingMode.Size = new System.Drawing.Size(102, 25);
             this.comboBox_samplingMode.TabIndex = 16;
+            this.comboBox_samplingMode.SelectedIndexChanged += new System.EventHandler(this.comboBox_SelectedIndexChanged);
             // 
             // label_samplingMode
             // 

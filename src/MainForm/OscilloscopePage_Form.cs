@@ -116,10 +116,11 @@ namespace AlviVio.MainForm
 
         private void OscilloscopePage_Form_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Stops the worker before the form is torn down, because it Invokes onto this form.
+            // Stops the worker before the form is torn down, because it Invokes onto this form;
+            // the wait pumps messages so that a pending Invoke can finish.
             threadToken.Cancel();
-            if (workThread != null && !workThread.IsCompleted)
-                workThread.Wait();
+            while (workThread != null && !workThread.Wait(10))
+                Application.DoEvents();
 
             if (Global.Instance.FormDirctionary.ContainsKey(Convert.ToInt32(this.Tag)))
                 Global.Instance.FormDirctionary.Remove(Convert.ToInt32(this.Tag));
@@ -294,9 +295,11 @@ namespace AlviVio.MainForm
                     dataGridViewMenuStrip.Close();
                     if (MessageBox.Show("是否清除所有采集对象？", "提示！", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
                     {
-                        // Grid, host list and each card's objects are cleared together, keeping
-                        // the count check in tacePackagesHandle consistent.
+                        // Grid, curves, host list and each card's objects are cleared together,
+                        // keeping the count check in tacePackagesHandle consistent.
                         dataGridView_traceObject.Rows.Clear();
+                        myGraphPane.CurveList.Clear();
+                        zedGraphControl1.Invalidate();
                         Global.Instance.TraceObjectListHandle.Clear();
                         foreach (CardBase card in Global.Instance.AllCardList)
                         {
@@ -397,8 +400,9 @@ namespace AlviVio.MainForm
                 if (rtval == 0)
                 {
                     threadToken.Cancel();
-                    if (workThread != null && !workThread.IsCompleted)
-                        workThread.Wait();
+                    // The worker may be in Invoke, so the wait pumps messages.
+                    while (workThread != null && !workThread.Wait(10))
+                        Application.DoEvents();
 
                     this.toolStripButton_start.Image = Resources.start;
                     this.toolStripButton_start.Image.Tag = 0;
@@ -539,7 +543,7 @@ namespace AlviVio.MainForm
                     switch (len)
                     {
                         case 1:
-                            _ListData[k].Add(new PointF( fTime, (Char)BitConverter.ToChar(data, offset + (int)position) ));
+                            _ListData[k].Add(new PointF( fTime, (SByte)data[offset + (int)position] ));
                             position += 1;
                             break;
                         case 2:
