@@ -163,6 +163,10 @@ namespace AlviVio.BottomForm
                     break;
 
                 case "toolStripButton_cleanFeedbackPos":  // 反馈位置清零
+                    for (ushort i = 0; i < tempAxisNum; i++)
+                    {
+                        Global.Instance.MotionFuncHandle.mc_set_encoder_pos(Global.Instance.AllCardList[objectNo].ConnectNo, i, 0.0);
+                    }
                     break;
 
                 case "toolStripButton_allAxisPowerOn":    // 启用所有轴

@@ -79,6 +79,7 @@ namespace AlviVio.MainForm
 				double stopVel = 0.0;
 				double acc_time = 0.0;
 				double dec_time = 0.0;
+				double s_ratio = 0.0;
 				try
 				{
 					// All values are parsed as doubles with the current culture's decimal
@@ -88,7 +89,7 @@ namespace AlviVio.MainForm
 					stopVel = Convert.ToDouble(this.textBox_stopVel.Text);
 					acc_time = Convert.ToDouble(this.textBox_accTime.Text);
 					dec_time = Convert.ToDouble(this.textBox_decTime.Text);
-					Convert.ToDouble(this.textBox_sTime.Text);
+					s_ratio = Convert.ToDouble(this.textBox_sTime.Text);
 				}
 				catch (Exception ex)
 				{
@@ -103,11 +104,11 @@ namespace AlviVio.MainForm
 					{
 						return;
 					}
-					Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, startVel, stopVel, num * -1.0, acc_time, dec_time, stopVel, 1E+07);
+					Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, startVel, stopVel, num * -1.0, acc_time, dec_time, s_ratio, 1E+07);
 				}
 				else
 				{
-					Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, startVel, stopVel, num, acc_time, dec_time, stopVel, 1E+07);
+					Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, startVel, stopVel, num, acc_time, dec_time, s_ratio, 1E+07);
 				}
 			}
 		}

@@ -547,7 +547,6 @@ namespace AlviVio.MainForm
             this.axis_para_Column.HeaderText = "参数值";
             this.axis_para_Column.MinimumWidth = 50;
             this.axis_para_Column.Name = "axis_para_Column";
-            this.axis_para_Column.ReadOnly = true;
             this.axis_para_Column.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // axis_para_tip_Column

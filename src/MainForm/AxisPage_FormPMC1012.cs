@@ -708,8 +708,7 @@ namespace AlviVio.MainForm
             }
 
             indexSel = dataGridView_axisPara.Rows.Add("软限位最大位移");
-            // Only column 1 is editable, because the column is read-only in the designer except
-            // for the cells cleared here.
+            // Only column 1 is editable; column 2 is locked here.
             dataGridView_axisPara.Rows[indexSel].Cells[1].Value = 0;
             dataGridView_axisPara.Rows[indexSel].Cells[2].ReadOnly = true;
             dataGridView_axisPara.Rows[indexSel].Cells[2].Value = "软件限位的最大运动距离";

@@ -1142,12 +1142,13 @@ uint32_t MC_MoveVelMultiAxes(uint16_t connect_no, uint16_t axis_num, uint16_t *a
     DONE(0);
 }
 
-/* changes the speed of a running velocity or point move; no effect on an idle or stopping axis */
+/* changes the speed of a running velocity or point move; no effect on an idle or stopping axis;
+ * a 1000-series pulse card takes the speed unsigned and keeps the running direction */
 uint32_t MC_MoveUpdateVel(uint16_t connect_no, uint16_t axis, double vel)
 {
     BEGIN(connect_no); AXIS(axis); FREE_AXIS();
     if (a->moving && !a->decel) {
-        if (a->mode == M_VEL) a->vel = a->base = vel;
+        if (a->mode == M_VEL) a->vel = a->base = c->p.pulse ? copysign(vel, a->vel) : vel;
         else if (a->mode == M_POINT || a->mode == M_HOME) {
             if (!(fabs(vel) > 0)) DONE(E_PARA);
             a->speed = a->base = fabs(vel);
