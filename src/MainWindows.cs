@@ -292,8 +292,8 @@ namespace AlviVio
                                 tmpTn = tmpTn.Parent;
                             }
 
-                            var updateForm = new FirmwareUpdate_Form(tmpTn.Index);
-                            updateForm.ShowDialog();
+                            using (var updateForm = new FirmwareUpdate_Form(tmpTn.Index))
+                                updateForm.ShowDialog();
                         }
                         else
                         {

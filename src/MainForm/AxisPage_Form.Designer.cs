@@ -1339,6 +1339,7 @@ namespace AlviVio.MainForm
             // 
             // panel1
             // 
+            this.panel1.AutoScroll = true;
             this.panel1.Controls.Add(this.groupBox_specialIO);
             this.panel1.Controls.Add(this.groupBox2);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Right;
@@ -1350,7 +1351,7 @@ namespace AlviVio.MainForm
             // groupBox_specialIO
             // 
             this.groupBox_specialIO.Controls.Add(this.panel3);
-            this.groupBox_specialIO.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBox_specialIO.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.groupBox_specialIO.Location = new System.Drawing.Point(0, 300);
             this.groupBox_specialIO.Name = "groupBox_specialIO";
             this.groupBox_specialIO.Size = new System.Drawing.Size(300, 270);

@@ -161,9 +161,10 @@ namespace AlviVio.MainForm
 
         private void button1_Click(object sender, EventArgs e)
         {
-            FirmwareUpdate_Form  FirmwareUpdate = new FirmwareUpdate_Form(objectNo);
-            // The update dialog is modal, so this page waits until it closes.
-            FirmwareUpdate.ShowDialog();
+            // The update dialog is modal, so this page waits until it closes. It is disposed
+            // then: under Mono an undisposed dialog is finalized with its message boxes and crashes.
+            using (FirmwareUpdate_Form  FirmwareUpdate = new FirmwareUpdate_Form(objectNo))
+                FirmwareUpdate.ShowDialog();
 
 
         }

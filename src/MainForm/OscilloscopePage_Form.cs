@@ -287,6 +287,7 @@ namespace AlviVio.MainForm
             switch (e.ClickedItem.Name)
             {
                 case "toolStripMenuItem_add":
+                    dataGridViewMenuStrip.Close();
                     AddTraceObject_Form addExceptionEvents_Form = new AddTraceObject_Form();
                     addExceptionEvents_Form.ShowDialog(this);
                     break;
@@ -415,20 +416,15 @@ namespace AlviVio.MainForm
             }
         }
         /// <summary>
-        /// Row i of the grid maps to _ListData[i]. Its curve is found by matching the curve label
-        /// to column 3. Rows with no matching curve are skipped.
+        /// Row i of the grid maps to _ListData[i] and to CurveList[i]: rows and curves are added
+        /// and cleared together. Rows with no curve are skipped.
         /// </summary>
         private void UpdateOscilloscope()
         {
             double pos = 0;
             for (int i = 0; i < dataGridView_traceObject.Rows.Count; i++)
             {
-                LineItem myCurve = null;
-                foreach (CurveItem item in this.zedGraphControl1.GraphPane.CurveList)
-                {
-                    if (item.Label.Text == dataGridView_traceObject.Rows[i].Cells[3].Value.ToString())
-                        myCurve = item as LineItem;
-                }
+                LineItem myCurve = i < this.zedGraphControl1.GraphPane.CurveList.Count ? this.zedGraphControl1.GraphPane.CurveList[i] as LineItem : null;
 
                 if (myCurve != null)
                 {

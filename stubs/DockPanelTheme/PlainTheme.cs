@@ -84,7 +84,7 @@ namespace AlviVio
                 int x = 0;
                 foreach (var t in Tabs)
                 {
-                    int w = TextRenderer.MeasureText(t.Content.DockHandler.TabText ?? "", Font).Width + 16;
+                    int w = TextRenderer.MeasureText(t.Content.DockHandler.TabText ?? "", Font, Size.Empty, TextFormatFlags.NoPrefix).Width + 16;
                     if (t == tab) return new Rectangle(x, 0, w, Height);
                     x += w;
                 }
@@ -100,7 +100,7 @@ namespace AlviVio
                     bool active = tab.Content == DockPane.ActiveContent;
                     e.Graphics.FillRectangle(active ? SystemBrushes.Window : SystemBrushes.ControlLight, r);
                     e.Graphics.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
-                    TextRenderer.DrawText(e.Graphics, tab.Content.DockHandler.TabText, Font, r, SystemColors.ControlText);
+                    TextRenderer.DrawText(e.Graphics, tab.Content.DockHandler.TabText, Font, r, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
                 }
             }
         }
@@ -116,7 +116,7 @@ namespace AlviVio
             {
                 e.Graphics.Clear(SystemColors.ActiveCaption);
                 if (DockPane.ActiveContent != null)
-                    TextRenderer.DrawText(e.Graphics, DockPane.ActiveContent.DockHandler.TabText, Font, ClientRectangle, SystemColors.ActiveCaptionText, TextFormatFlags.VerticalCenter);
+                    TextRenderer.DrawText(e.Graphics, DockPane.ActiveContent.DockHandler.TabText, Font, ClientRectangle, SystemColors.ActiveCaptionText, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
             }
         }
     }

@@ -23,6 +23,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <sys/stat.h>
 #include <time.h>
 #include <unistd.h>
 
@@ -179,7 +180,8 @@ typedef struct {
     uint16_t aux_mode, aux_dir;
     struct { uint16_t en, ax[2], src, stop; double cen[2], r; } arc;
     trace_t tr;
-    int dl_active;
+    FILE *dl_file;
+    long dl_size, dl_done;
     double dl_ratio;
     uint32_t ct_cur, ct_max;
     uint64_t ct_sum, ct_n;
@@ -247,6 +249,7 @@ static void card_reset(card_t *c)
     product_t p = c->p;
     int opened = c->opened;
     memcpy(name, c->name, sizeof name);
+    if (c->dl_file) fclose(c->dl_file);
     memset(c, 0, sizeof *c);
     memcpy(c->name, name, sizeof name);
     c->p = p; c->opened = opened; c->tick = now_ms();
@@ -498,11 +501,14 @@ static void axis_step(card_t *c, int i, double dt)
         a->has_next = 0; a->target = a->next_target; a->speed = a->base = a->next_speed;
         return;
     }
-    if (a->mode == M_HOME && a->home_phase == 0 && a->home_offset != 0) {
-        a->home_phase = 1; a->target = a->home_offset;
-        return;
+    if (a->mode == M_HOME && a->home_phase == 0) {
+        if (a->home_offmode == 1) { a->pos = 0; a->enc_off = 0; }
+        if (a->home_offmode != 0 && a->home_offset != 0) {
+            a->home_phase = 1; a->target = a->pos + a->home_offset;
+            return;
+        }
     }
-    if (a->mode == M_HOME && a->home_offmode == 1) { a->pos = 0; a->enc_off = 0; }
+    if (a->mode == M_HOME && a->home_offmode == 2) { a->pos = 0; a->enc_off = 0; }
     finish(c, i, R_NORMAL);
 }
 
@@ -858,8 +864,8 @@ uint32_t MC_GetControllerVersion(uint16_t connect_no, uint8_t *product_type, uin
     NONNULL(product_type);
     snprintf((char *)product_type, 128, "%s", c->name);
     if (soft_version) snprintf((char *)soft_version, 128, "SIM-1.0.0 (simulated %s)", c->p.name ? c->p.name : "card");
-    *firmware_version = 100;    /* 1.00 */
-    *dll_version = 100;
+    *firmware_version = 0x100;    /* 1.00 */
+    *dll_version = 0x100;
     DONE(0);
 }
 
@@ -984,7 +990,7 @@ uint32_t MC_Power(uint16_t connect_no, uint16_t axis, uint16_t ifEnable)
 uint32_t MC_SetPulseMode(uint16_t connect_no, uint16_t axis, uint16_t pulse_mode)
 {
     BEGIN(connect_no); AXIS(axis);
-    if (pulse_mode > 5) DONE(E_PARA);
+    if (pulse_mode > 6) DONE(E_PARA);
     a->pulse_mode = pulse_mode;
     DONE(0);
 }
@@ -1168,8 +1174,9 @@ uint32_t MC_MoveUpateVelRatio(uint16_t connect_no, uint16_t axis, double ratio)
     DONE(0);
 }
 
-/* goes to the home signal (command position 0) at the profile speed, then moves by pos_offset;
- * offset_mode 1 then zeroes command and encoder positions */
+/* goes to the home signal (command position 0) at the profile speed; then offset_mode 0 does
+ * nothing, 1 zeroes command and encoder positions and moves by pos_offset, 2 moves by pos_offset
+ * and zeroes */
 uint32_t MC_Home(uint16_t connect_no, uint16_t axis, uint16_t pos_object, uint16_t home_mode, int32_t home_dir, uint16_t home_logic, uint16_t ez_count, uint16_t offset_mode, double pos_offset)
 {
     BEGIN(connect_no); AXIS(axis); FREE_AXIS();
@@ -2278,24 +2285,32 @@ uint32_t MC_TraceStart(uint16_t connect_no)
 uint32_t MC_TraceStop(uint16_t connect_no) { BEGIN(connect_no); c->tr.running = 0; DONE(0); }
 
 /* ------------------------------------------------------------------------------------------ */
-/* firmware download: an existing, readable file; progress climbs by 0.25 per progress read    */
+/* firmware download: a readable regular file; each progress read takes its next 1024 bytes   */
 
 uint32_t MC_DownloadFile(uint16_t connect_no, uint16_t fileType, const char *ptrFileNameDirectory)
 {
     BEGIN(connect_no);
     NONNULL(ptrFileNameDirectory);
     if (strlen(ptrFileNameDirectory) > 255) DONE(E_NAME_LONG);
-    if (access(ptrFileNameDirectory, R_OK) != 0) DONE(E_FILE);
-    c->dl_active = 1; c->dl_ratio = 0;
+    struct stat st;
+    if (stat(ptrFileNameDirectory, &st) != 0 || !S_ISREG(st.st_mode)) DONE(E_FILE);
+    FILE *f = fopen(ptrFileNameDirectory, "rb");
+    if (!f) DONE(E_FILE);
+    if (c->dl_file) fclose(c->dl_file);
+    c->dl_file = f; c->dl_size = st.st_size; c->dl_done = 0; c->dl_ratio = 0;
     DONE(0);
 }
 
 uint32_t MC_GetUpDownProgressRatio(uint16_t connect_no, double *progressRatio)
 {
     BEGIN(connect_no);
-    if (c->dl_active) {
-        c->dl_ratio = fmin(1.0, c->dl_ratio + 0.25);
-        if (c->dl_ratio >= 1.0) c->dl_active = 0;
+    if (c->dl_file) {
+        char block[1024];
+        c->dl_done += (long)fread(block, 1, sizeof block, c->dl_file);
+        c->dl_ratio = c->dl_size > 0 ? fmin(1.0, (double)c->dl_done / c->dl_size) : 1.0;
+        if (c->dl_ratio >= 1.0 || feof(c->dl_file) || ferror(c->dl_file)) {
+            c->dl_ratio = 1.0; fclose(c->dl_file); c->dl_file = NULL;
+        }
     }
     *progressRatio = c->dl_ratio;
     DONE(0);

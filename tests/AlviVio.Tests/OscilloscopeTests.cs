@@ -56,6 +56,27 @@ namespace AlviVio.Tests
         }
 
         [Fact]
+        public void TwoObjectsOfOneDataTypeEachPlotTheirOwnAxis()
+        {
+            var page = Open();
+            const ushort Other = Axis + 1;
+            Add(page, 0, 3);            // 指令位置 of axis 5
+            Add(page, 0, 3, Other);     // 指令位置 of axis 6, which stays where it is
+            double q0 = CommandPosition(Other);
+            Configure(page, () => { });
+            Start(page);
+            double p0 = Move(page);
+            Assert.True(Ui.WaitFor(() => LastY(page) == p0 + 1000, 15000));
+            Stop(page);
+
+            Assert.Contains(PointsAt(page, 0), p => p.Y > p0 && p.Y < p0 + 1000);
+            Assert.NotEmpty(PointsAt(page, 1));
+            Assert.All(PointsAt(page, 1), p => Assert.Equal(q0, p.Y));
+            Clear(page);
+            Close(page);
+        }
+
+        [Fact]
         public void ConditionalTriggerStartsTheTraceWhenThePositionPassesTheTriggerValue()
         {
             var page = Open();
@@ -88,7 +109,7 @@ namespace AlviVio.Tests
         }
 
         /// <summary>Adds a trace object of the axis through the grid's 添加 menu item and its dialog.</summary>
-        static void Add(OscilloscopePage_Form page, int dataType, int sizeIndex)
+        static void Add(OscilloscopePage_Form page, int dataType, int sizeIndex, ushort axis = Axis)
         {
             int rows = Ui.Do(() => page.dataGridView_traceObject.Rows.Count);
             Ui.Post(() => ClickMenu(page, "toolStripMenuItem_add"));
@@ -97,7 +118,7 @@ namespace AlviVio.Tests
             Ui.Do(() =>
             {
                 Ui.Field<ComboBox>(dialog, "comboBox_samplingCardNo").SelectedIndex = Card;
-                Ui.Field<ComboBox>(dialog, "comboBox_axisIndex").SelectedIndex = Axis;
+                Ui.Field<ComboBox>(dialog, "comboBox_axisIndex").SelectedIndex = axis;
                 Ui.Field<ComboBox>(dialog, "comboBox_dataType").SelectedIndex = dataType;
                 Ui.Field<ComboBox>(dialog, "comboBox_dataSize").SelectedIndex = sizeIndex;
             });
@@ -163,10 +184,10 @@ namespace AlviVio.Tests
             return p0;
         }
 
-        static double CommandPosition()
+        static double CommandPosition(ushort axis = Axis)
         {
             double pos = 0;
-            Ui.Do(() => Global.Instance.MotionFuncHandle.mc_get_axis_cmd_pos(Connect, Axis, ref pos, false));
+            Ui.Do(() => Global.Instance.MotionFuncHandle.mc_get_axis_cmd_pos(Connect, axis, ref pos, false));
             return pos;
         }
 
@@ -181,16 +202,22 @@ namespace AlviVio.Tests
         /// <summary>The points of the curve with this label, as the plot holds them.</summary>
         static (double X, double Y)[] Points(OscilloscopePage_Form page, string label)
         {
+            return PointsAt(page, Ui.Do(() => page.myGraphPane.CurveList.IndexOf(label)));
+        }
+
+        static (double X, double Y)[] PointsAt(OscilloscopePage_Form page, int curve)
+        {
             return Ui.Do(() =>
             {
-                var points = page.myGraphPane.CurveList[label].Points;
+                var points = page.myGraphPane.CurveList[curve].Points;
                 return Enumerable.Range(0, points.Count).Select(i => (points[i].X, points[i].Y)).ToArray();
             });
         }
 
+        /// <summary>The last value of the first curve, 指令位置 in every test.</summary>
         static double LastY(OscilloscopePage_Form page)
         {
-            return Points(page, "指令位置").Select(p => p.Y).DefaultIfEmpty(double.NaN).Last();
+            return PointsAt(page, 0).Select(p => p.Y).DefaultIfEmpty(double.NaN).Last();
         }
 
         static void Close(OscilloscopePage_Form page)
