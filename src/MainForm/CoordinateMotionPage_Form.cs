@@ -125,8 +125,8 @@ namespace AlviVio.MainForm
                     {
                         // The combo box item order gives the segment type index passed to the
                         // dialog. Reordering the items changes which type gets added.
-                        AddCrdData_Form addCrdData_Form = new AddCrdData_Form((UInt16)comboBox_runinType.SelectedIndex, Global.Instance.AllCardList[objectNo].ConnectNo, CrdNo, (int)Tag, this);
-                        addCrdData_Form.ShowDialog();
+                        using (AddCrdData_Form addCrdData_Form = new AddCrdData_Form((UInt16)comboBox_runinType.SelectedIndex, Global.Instance.AllCardList[objectNo].ConnectNo, CrdNo, (int)Tag, this))
+                            addCrdData_Form.ShowDialog();
                         break;
                     }
                 case "button_dataDel":

@@ -288,8 +288,8 @@ namespace AlviVio.MainForm
             {
                 case "toolStripMenuItem_add":
                     dataGridViewMenuStrip.Close();
-                    AddTraceObject_Form addExceptionEvents_Form = new AddTraceObject_Form();
-                    addExceptionEvents_Form.ShowDialog(this);
+                    using (AddTraceObject_Form addExceptionEvents_Form = new AddTraceObject_Form())
+                        addExceptionEvents_Form.ShowDialog(this);
                     break;
                 case "toolStripMenuItem_clean":
                     // Closes the menu first so it does not stay open behind the modal box.
