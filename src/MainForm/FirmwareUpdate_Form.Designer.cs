@@ -163,7 +163,6 @@ namespace AlviVio.MainForm
             this.Name = "FirmwareUpdate_Form";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "固件更新";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FirmwareUpdate_Form_FormClosing);
             this.Load += new System.EventHandler(this.FirmwareUpdate_Form_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

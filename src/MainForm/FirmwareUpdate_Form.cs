@@ -80,14 +80,5 @@ namespace AlviVio.MainForm
                 MessageBox.Show("固件更新成功！", "提示");
             }
         }
-
-        /// <summary>
-        /// A dialog shown with ShowDialog is not disposed when it closes, so the timer is stopped
-        /// here or it would keep polling.
-        /// </summary>
-        private void FirmwareUpdate_Form_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            timer1.Stop();
-        }
     }
 }
