@@ -251,7 +251,7 @@ namespace AlviVio.BottomForm
                 {
                     // Invoke is synchronous, so this tick waits until the message box is closed.
                     // The return then ends the tick without refreshing the grid.
-                    this.Invoke(new StopTimer_DG(StopTimer), new object[] {"MC_GetAxisCmdPos",err});
+                    try { this.Invoke(new StopTimer_DG(StopTimer), new object[] {"MC_GetAxisCmdPos",err}); } catch (Exception) { System.Console.WriteLine("StopTimer Error"); }
                     return;
                 }
                 AxisStateData_List[i].cmdPos = cmdPos;
@@ -260,7 +260,7 @@ namespace AlviVio.BottomForm
                 err = Global.Instance.MotionFuncHandle.mc_get_axis_feedback_pos(Global.Instance.AllCardList[objectNo].ConnectNo, i, ref feedbackPos, false);
                 if (err != 0 && !this.IsDisposed)
                 {
-                    this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisFeedbackPos", err });
+                    try { this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisFeedbackPos", err }); } catch (Exception) { System.Console.WriteLine("StopTimer Error"); }
                     return;
                 }
                 AxisStateData_List[i].feedbackPos = feedbackPos;
@@ -269,7 +269,7 @@ namespace AlviVio.BottomForm
                 err = Global.Instance.MotionFuncHandle.mc_get_axis_cmd_speed(Global.Instance.AllCardList[objectNo].ConnectNo, i, ref currentSpeed, false);
                 if (err != 0 && !this.IsDisposed)
                 {
-                    this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisCmdSpeed", err });
+                    try { this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisCmdSpeed", err }); } catch (Exception) { System.Console.WriteLine("StopTimer Error"); }
                     return;
                 }
                 AxisStateData_List[i].currentSpeed = currentSpeed;
@@ -278,7 +278,7 @@ namespace AlviVio.BottomForm
                 err = Global.Instance.MotionFuncHandle.mc_get_axis_check_done(Global.Instance.AllCardList[objectNo].ConnectNo, i, ref stateAxisDone, false);
                 if (err != 0 && !this.IsDisposed)
                 {
-                    this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisCheckDone", err });
+                    try { this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisCheckDone", err }); } catch (Exception) { System.Console.WriteLine("StopTimer Error"); }
                     return;
                 }
                 // Only 0 (moving) and 1 (idle) are named; any other value shows "-".
@@ -299,7 +299,7 @@ namespace AlviVio.BottomForm
                 err = Global.Instance.MotionFuncHandle.mc_get_axis_machine_state(Global.Instance.AllCardList[objectNo].ConnectNo, i, ref stateMachine, false);
                 if (err != 0 && !this.IsDisposed)
                 {
-                    this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisMachineState", err});
+                    try { this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisMachineState", err}); } catch (Exception) { System.Console.WriteLine("StopTimer Error"); }
                     return;
                 }
                 switch (stateMachine)
@@ -336,7 +336,7 @@ namespace AlviVio.BottomForm
                 err = Global.Instance.MotionFuncHandle.mc_get_axis_motion_mode(Global.Instance.AllCardList[objectNo].ConnectNo, i, ref stateRunMode, false);
                 if (err != 0 && !this.IsDisposed)
                 {
-                    this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisMotionMode", err });
+                    try { this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisMotionMode", err }); } catch (Exception) { System.Console.WriteLine("StopTimer Error"); }
                     return;
                 }
                 switch (stateRunMode)
@@ -397,7 +397,7 @@ namespace AlviVio.BottomForm
                 err = Global.Instance.MotionFuncHandle.mc_get_axis_stop_reason(Global.Instance.AllCardList[objectNo].ConnectNo, i, ref stateStopReason, false);
                 if (err != 0 && !this.IsDisposed)
                 {
-                    this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisStopReason", err });
+                    try { this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisStopReason", err }); } catch (Exception) { System.Console.WriteLine("StopTimer Error"); }
                     return;
                 }
                 // Codes 0 to 9 are decelerating stops and 100 to 110 are immediate stops. Codes 7
@@ -508,7 +508,7 @@ namespace AlviVio.BottomForm
                 rtn = Global.Instance.MotionFuncHandle.mc_get_axis_cmd_pos(Global.Instance.AllCardList[objectNo].ConnectNo, i, ref cmdPos, false);
                 if (rtn != 0 && !this.IsDisposed)
                 {
-                    this.Invoke(new StopTimer_DG(StopTimer), new object[] {"MC_GetAxisCmdPos",rtn});
+                    try { this.Invoke(new StopTimer_DG(StopTimer), new object[] {"MC_GetAxisCmdPos",rtn}); } catch (Exception) { System.Console.WriteLine("StopTimer Error"); }
                     return;
                 }
                 AxisStateData_List[i].cmdPos = cmdPos;
@@ -517,7 +517,7 @@ namespace AlviVio.BottomForm
                 rtn = Global.Instance.MotionFuncHandle.mc_get_axis_cmd_speed(Global.Instance.AllCardList[objectNo].ConnectNo, i, ref currentSpeed, false);
                 if (rtn != 0 && !this.IsDisposed)
                 {
-                    this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisCmdSpeed", rtn });
+                    try { this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisCmdSpeed", rtn }); } catch (Exception) { System.Console.WriteLine("StopTimer Error"); }
                     return;
                 }
                 AxisStateData_List[i].currentSpeed = currentSpeed;
@@ -526,7 +526,7 @@ namespace AlviVio.BottomForm
                 rtn = Global.Instance.MotionFuncHandle.mc_get_axis_check_done(Global.Instance.AllCardList[objectNo].ConnectNo, i, ref axisDone, false);
                 if (rtn != 0 && !this.IsDisposed)
                 {
-                    this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisCheckDone", rtn });
+                    try { this.Invoke(new StopTimer_DG(StopTimer), new object[] { "MC_GetAxisCheckDone", rtn }); } catch (Exception) { System.Console.WriteLine("StopTimer Error"); }
                     return;
                 }
                 // On this card the done value also carries the stop cause, from 0 to 6, unlike the

@@ -559,12 +559,20 @@ namespace AlviVio.MainForm
 		}
 		/// <summary>
 		/// This runs on a thread-pool thread of the threading timer. Every UI change therefore goes
-		/// through Invoke, which blocks until the UI thread has run it.
+		/// through Invoke, which blocks until the UI thread has run it. Invoke throws once the page
+		/// is closing or disposed; that is dropped, because an exception on a timer thread would end
+		/// the process.
 		/// </summary>
 		private void TimerTick(object value)
 		{
-			this.Timer_UpdateAxisState();
-			this.Timer_UpdateIOState();
+			try
+			{
+				this.Timer_UpdateAxisState();
+				this.Timer_UpdateIOState();
+			}
+			catch (Exception)
+			{
+			}
 		}
 		private void Timer_UpdateAxisState()
 		{
