@@ -1646,8 +1646,8 @@ namespace AlviVio
 
         public UInt32 mc_simulink_motion_start_thread(UInt16 connect_no)               //调动simulink motion运行模式，需要单独启动的线程
         {
-            UInt32 result = MINEVIA.MC_SimulinkCommandStartThread(connect_no);
-            Global.Log_AddFunctionMessage("MC_SimulinkCommandStartThread", result, connect_no.ToString());
+            UInt32 result = MINEVIA.MC_SimulinkMotionStartThread(connect_no);
+            Global.Log_AddFunctionMessage("MC_SimulinkMotionStartThread", result, connect_no.ToString());
             return result;
         }
         
