@@ -701,10 +701,11 @@ namespace AlviVio.MainForm
 
         private void TextBoxDec_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // The minus sign is not in the allowed set, so a negative value cannot be typed in a
-            // filtered cell. Only single key presses are checked, so a second decimal point still
+            // The minus sign is allowed only in the position column, so negative values can be
+            // typed there. Only single key presses are checked, so a second decimal point still
             // gets through.
-            if (e.KeyChar != 8 && !char.IsDigit(e.KeyChar) && e.KeyChar != '.') //只能输入数字跟退格及小数点
+            if (e.KeyChar != 8 && !char.IsDigit(e.KeyChar) && e.KeyChar != '.' &&
+                !(e.KeyChar == '-' && dataGridView_crdData.CurrentCell.ColumnIndex == 2)) //只能输入数字跟退格及小数点，位置列可输入负号
             {
                 e.Handled = true;
             }
