@@ -12,6 +12,7 @@ namespace AlviVio.MainForm
         private int objectNo;
         public static int formFlag = 0;                             // 0:打开添加比较失点£ 1:打开编辑比较失点
         private SignleComparePage_Form parentFormHandle;
+        private static readonly int[] triggerModeCodes = { 0, 1, 3 };    // 触发模式代码：低0，高1，脉冲3
         
 
 		public AddHSComparePoint_Form(int _objectNo,SignleComparePage_Form _parentForm)
@@ -51,6 +52,10 @@ namespace AlviVio.MainForm
                     // increment and count, so the values loaded below are not overwritten. The Tag
                     // holds the index stored when the row was added.
                     comboBox_cmpMode.SelectedIndex = Convert.ToInt32(parentFormHandle.dataGridView_HSCompare.CurrentRow.Cells[3].Tag);     // 比较器模式
+                    comboBox_HSCmpAxis.SelectedIndex = Convert.ToInt32(parentFormHandle.dataGridView_HSCompare.CurrentRow.Cells[1].Tag);
+                    comboBox_HSCmpsourceSelect.SelectedIndex = Convert.ToInt32(parentFormHandle.dataGridView_HSCompare.CurrentRow.Cells[2].Tag);
+                    comboBox_HSCmpTriggerMode.SelectedIndex = Array.IndexOf(triggerModeCodes, Convert.ToInt32(parentFormHandle.dataGridView_HSCompare.CurrentRow.Cells[7].Tag));
+                    numericUpDown_cmpCount.Value = Convert.ToDecimal(parentFormHandle.dataGridView_HSCompare.CurrentRow.Cells[9].Value);
                     // The controls accept roughly ±4294967295; a cell value outside that range
                     // makes this assignment throw.
                     numericUpDown_cmpPos.Value = Convert.ToDecimal(parentFormHandle.dataGridView_HSCompare.CurrentRow.Cells[4].Value);      // 比较位置
@@ -107,6 +112,22 @@ namespace AlviVio.MainForm
 
                 case "ok":
                     {
+                        if (formFlag == 1 && parentFormHandle != null && parentFormHandle.dataGridView_HSCompare.CurrentRow != null)     // 编辑高速比较点
+                        {
+                            DataGridViewRow editRow = parentFormHandle.dataGridView_HSCompare.CurrentRow;
+                            editRow.Cells[1].Value = comboBox_HSCmpAxis.Text;
+                            editRow.Cells[2].Value = comboBox_HSCmpsourceSelect.Text;
+                            editRow.Cells[3].Value = comboBox_cmpMode.Text;
+                            editRow.Cells[4].Value = numericUpDown_cmpPos.Value;
+                            editRow.Cells[5].Value = numericUpDown_incrementValue.Value;
+                            editRow.Cells[6].Value = numericUpDown_ioOutTime.Value;
+                            editRow.Cells[7].Value = comboBox_HSCmpTriggerMode.Text;
+                            editRow.Cells[9].Value = numericUpDown_cmpCount.Value;
+                            editRow.Cells[1].Tag = comboBox_HSCmpAxis.SelectedIndex;
+                            editRow.Cells[2].Tag = comboBox_HSCmpsourceSelect.SelectedIndex;
+                            editRow.Cells[3].Tag = comboBox_cmpMode.SelectedIndex;
+                            editRow.Cells[7].Tag = triggerModeCodes[comboBox_HSCmpTriggerMode.SelectedIndex];
+                        }
 
                         if (formFlag == 0)                                                                                                // 添加高速比较点
                         {
@@ -136,7 +157,7 @@ namespace AlviVio.MainForm
                             parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[1].Tag=comboBox_HSCmpAxis.SelectedIndex;
                             parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[2].Tag=comboBox_HSCmpsourceSelect.SelectedIndex;
                             parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[3].Tag = comboBox_cmpMode.SelectedIndex; // 比较器模式
-                            parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[7].Tag=new[]{0,1,3}[comboBox_HSCmpTriggerMode.SelectedIndex]; // 触发模式代码：低0，高1，脉冲3
+                            parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[7].Tag=triggerModeCodes[comboBox_HSCmpTriggerMode.SelectedIndex]; // 触发模式代码：低0，高1，脉冲3
                             parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[8].Tag=cmpChan;
 
                         }
