@@ -30,8 +30,8 @@ namespace AlviVio.MainForm
             {
                  new parameterStruct("connect_no", "UInt16", _connectNo,false),
                  new parameterStruct("portNo", "UInt16", _bitNo,false),
-                 new parameterStruct("enable", "UInt16", _enable,true),
-                 new parameterStruct("logic", "UInt16", _logic,true),
+                 new parameterStruct("enable", "UInt32", _enable,true),
+                 new parameterStruct("logic", "UInt32", _logic,true),
            };
         }
 
