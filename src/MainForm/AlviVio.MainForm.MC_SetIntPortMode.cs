@@ -28,8 +28,8 @@ namespace AlviVio.MainForm
             {
                  new parameterStruct("connect_no", "UInt16", _connectNo,false),
                  new parameterStruct("portNo", "UInt16", _bitNo,false),
-                 new parameterStruct("enable", "UInt16", _enable,false),
-                 new parameterStruct("logic", "UInt16", _logic,false),
+                 new parameterStruct("enable", "UInt32", _enable,false),
+                 new parameterStruct("logic", "UInt32", _logic,false),
            };
         }
 
