@@ -82,17 +82,18 @@ namespace AlviVio.MainForm
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message, "转换异常");
+                    return;
                 }
 
                 if (name == "button_jogP")
                 {
-                    Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[objectNo].ConnectNo, axisNo, startVel, stopVel, maxVel, accTime, decTime, stopVel, 10000000);
+                    Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[objectNo].ConnectNo, axisNo, startVel, stopVel, maxVel, accTime, decTime, sTime, 10000000);
                 }
                 else if (name == "button_jogN")
                 {
                     // A negative jog negates maxVel only, while startVel and stopVel are passed
                     // unchanged. Direction is therefore carried by the sign of the maximum speed.
-                    Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[objectNo].ConnectNo, axisNo, startVel, stopVel, maxVel * -1, accTime, decTime, stopVel, 10000000);
+                    Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[objectNo].ConnectNo, axisNo, startVel, stopVel, maxVel * -1, accTime, decTime, sTime, 10000000);
                 }
             }
         }

@@ -94,6 +94,7 @@ namespace AlviVio.MainForm
 				catch (Exception ex)
 				{
 					MessageBox.Show(ex.Message, "转换异常");
+					return;
 				}
 				// The direction comes from the button's Name, so renaming either jog button
 				// silently disables it. Negative jog sends the same profile with the maximum speed
