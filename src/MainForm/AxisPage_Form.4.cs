@@ -308,6 +308,11 @@ namespace AlviVio.MainForm
             // needed only when cardType is 4.
             if (MainWindows.isConnect)
             {
+                if (!paraValues_Convertible())
+                {
+                    MessageBox.Show("参数值无效", "Exception");
+                    return;
+                }
                 // 时间参数
                 double dInValue = Convert.ToDouble(paraValue_Dictionary[1]);
                 Global.Instance.MotionFuncHandle.mc_set_axis_min_even_time(_connectNo, _axisNo, dInValue);
@@ -380,11 +385,42 @@ namespace AlviVio.MainForm
                 // 设置128
                 if (cardType == 4)
                 {
-                    // Only the type comes from the grid for this input. Mode and level are passed
-                    // on as last set in the block above.
+                    // Only the type comes from the grid for this input. Mode and level keep the
+                    // values the card already holds for it.
+                    Global.Instance.MotionFuncHandle.mc_get_axis_inio_prm(_connectNo, _axisNo, 4, ref usIoType, ref usIoValidMode, ref usIoValidLevel);
                     usIoType = Convert.ToUInt16(paraValue_Dictionary[50]);
                     Global.Instance.MotionFuncHandle.mc_set_axis_inio_prm(_connectNo, _axisNo, 4, usIoType, usIoValidMode, usIoValidLevel);
                 }
+            }
+        }
+
+        private bool paraValues_Convertible()
+        {
+            int[] doubleKeys = { 1, 3, 4, 6, 8, 9, 10, 11, 12, 13, 14, 15, 23, 24 };
+            int[] ushortKeys = { 2, 5, 17, 18, 19, 21, 22, 25, 27, 28, 29, 30, 31, 32, 34, 35, 36, 38, 39, 40, 42, 43, 44, 46, 47, 48 };
+            try
+            {
+                foreach (int key in doubleKeys)
+                {
+                    Convert.ToDouble(paraValue_Dictionary[key]);
+                }
+                foreach (int key in ushortKeys)
+                {
+                    Convert.ToUInt16(paraValue_Dictionary[key]);
+                }
+                if (cardType == 4)
+                {
+                    Convert.ToUInt16(paraValue_Dictionary[50]);
+                }
+                return true;
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+            catch (OverflowException)
+            {
+                return false;
             }
         }
 
