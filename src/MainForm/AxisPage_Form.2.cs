@@ -20,6 +20,7 @@ namespace AlviVio.MainForm
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message, "转换异常");
+				return;
 			}
 			Global.Instance.MotionFuncHandle.mc_move_pos(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, endFlag, num);
 		}

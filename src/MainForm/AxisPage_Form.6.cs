@@ -527,6 +527,8 @@ namespace AlviVio.MainForm
                     outputTest = false;
                 }
 
+                stopCommand = false;
+
                 for (UInt16 i = 0; i < Global.Instance.AllCardList[objectNo].AxisNum; i++)
                 {
                     // A for loop has one shared loop variable, so a lambda that captured i could
@@ -554,7 +556,6 @@ namespace AlviVio.MainForm
         {
             Int32 direction = 1; // 1:+ -1:-
             uint rtVal = 0; //function run status.
-            stopCommand = false;
             UInt16 axisNo = _axisNo;
 
             while (!stopCommand) //试验停止命令.
@@ -728,8 +729,10 @@ namespace AlviVio.MainForm
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message, "数据转换异常");
-                    throw;
+                    return;
                 }
+
+                stopCommand = false;
 
                 //定位完成查询优化.单独线程.
                 ThreadPool.QueueUserWorkItem(
@@ -739,7 +742,6 @@ namespace AlviVio.MainForm
                         // +1000, -1000, ... In absolute mode it picks targetPos and then
                         // targetPos2, so T=1000, T2=-500 gives 1000, -500, 1000, -500.
                         int tempCount = 1;
-                        stopCommand = false;
 
                         // The first pass waits for any move already running to finish. cycleCount
                         // drops only after a move command succeeds, and a non-zero card return
@@ -831,23 +833,31 @@ namespace AlviVio.MainForm
                     usehomeLatchFlag = 1;
                 }
 
-                //get mode#.
-                mode = Convert.ToUInt16(comboBox_homeMode.Text.Split('-')[0]);
-
-                //get dir.
-                if (comboBox_homeDir.SelectedIndex == 1)
+                try
                 {
-                    dir2 = -1;
+                    //get mode#.
+                    mode = Convert.ToUInt16(comboBox_homeMode.Text.Split('-')[0]);
+
+                    //get dir.
+                    if (comboBox_homeDir.SelectedIndex == 1)
+                    {
+                        dir2 = -1;
+                    }
+
+                    //get end mode.
+                    after_home = (UInt16)comboBox_home_endMode.SelectedIndex;
+
+                    //get offset.
+                    offset = Convert.ToDouble(textBox_homeOffset.Text);
+
+                    //get ez count.
+                    ez_count = Convert.ToUInt16(textBox_ezCount.Text);
                 }
-
-                //get end mode.
-                after_home = (UInt16)comboBox_home_endMode.SelectedIndex;
-
-                //get offset.
-                offset = Convert.ToDouble(textBox_homeOffset.Text);
-
-                //get ez count.
-                ez_count = Convert.ToUInt16(textBox_ezCount.Text);
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "数据转换异常");
+                    return;
+                }
 
                 //get home pin logic.
                 if (radioButton_home_pinHight.Checked)
@@ -931,6 +941,7 @@ namespace AlviVio.MainForm
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "转换异常");
+                return;
             }
 
             Global.Instance.MotionFuncHandle.mc_move_update_vel(Global.Instance.AllCardList[objectNo].ConnectNo, axisNo, MAXVEL);
@@ -947,6 +958,7 @@ namespace AlviVio.MainForm
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "转换异常");
+                return;
             }
 
             UInt16 relativeMode = 1;
