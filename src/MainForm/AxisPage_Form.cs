@@ -40,9 +40,9 @@ namespace AlviVio.MainForm
 
         /// <summary>
         /// Static, so it is shared by every AxisPage_Form and every worker loop. Setting it in any
-        /// page ends all running reciprocating and all-axis loops at their next check. Each loop
-        /// also resets it to false when it starts, which clears a stop that is still pending for
-        /// the other loops.
+        /// page ends all running reciprocating and all-axis loops at their next check. Each
+        /// reciprocating or all-axis start resets it to false before its loops begin, which clears
+        /// a stop that is still pending for the other loops.
         /// </summary>
         public static bool stopCommand;
 
@@ -612,6 +612,8 @@ namespace AlviVio.MainForm
                     outputTest = false;
                 }
 
+                stopCommand = false;
+
                 // threadAxis is copied inside the loop so each task captures its own axis number
                 // rather than the shared loop variable.
                 for (ushort i = 0; i < Global.Instance.AllCardList[objectNo].AxisNum; i++)
@@ -638,7 +640,6 @@ namespace AlviVio.MainForm
         private static void ThreadProc(int _objectNo, ushort _axisNo, int _targetPos, double _interval, bool _outputTest)
         {
             int count = 1;
-            stopCommand = false;
             ushort axisNo = _axisNo;
             while (true)
             {
@@ -805,15 +806,16 @@ namespace AlviVio.MainForm
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message, "数据转换异常");
-                    throw;
+                    return;
                 }
+
+                stopCommand = false;
 
                 // Runs on a pool thread so the UI stays responsive while waiting for each move to
                 // finish. A failed card call or stopCommand ends the sequence early.
                 ThreadPool.QueueUserWorkItem((e) =>
                 {
                     int count = 1;
-                    stopCommand = false;
                     while ((cycleCount > 0) && (!stopCommand))
                     {
                         if ((run_mode == 0) && (!stopCommand))      //相对往复
@@ -912,20 +914,28 @@ namespace AlviVio.MainForm
 
                 // The mode number is the text before the first '-' in the combo item. An item such
                 // as "3-xxx" gives 3.
-                homeMode = Convert.ToUInt16(comboBox_homeMode.Text.Split('-')[0]);
-
-                if (comboBox_homeDir.SelectedIndex == 1)     //负向回零
+                try
                 {
-                    dir = -1;
+                    homeMode = Convert.ToUInt16(comboBox_homeMode.Text.Split('-')[0]);
+
+                    if (comboBox_homeDir.SelectedIndex == 1)     //负向回零
+                    {
+                        dir = -1;
+                    }
+
+                    // The end mode is passed as the combo's selected index, so the item order must
+                    // match the values mc_home expects.
+                    stopMode = (ushort)comboBox_home_endMode.SelectedIndex;
+
+                    offset = Convert.ToDouble(textBox_homeOffset.Text);
+
+                    timeout = Convert.ToUInt16(textBox_ezCount.Text);
                 }
-
-                // The end mode is passed as the combo's selected index, so the item order must
-                // match the values mc_home expects.
-                stopMode = (ushort)comboBox_home_endMode.SelectedIndex;
-
-                offset = Convert.ToDouble(textBox_homeOffset.Text);
-
-                timeout = Convert.ToUInt16(textBox_ezCount.Text);
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "数据转换异常");
+                    return;
+                }
 
                 if (radioButton_home_pinHight.Checked)      //原点信号为高电平
                 {
@@ -1001,6 +1011,7 @@ namespace AlviVio.MainForm
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "转换异常");
+                return;
             }
 
             Global.Instance.MotionFuncHandle.mc_move_update_vel(Global.Instance.AllCardList[objectNo].ConnectNo, axisNo, vel);
