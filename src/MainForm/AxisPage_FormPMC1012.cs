@@ -17,7 +17,7 @@ namespace AlviVio.MainForm
         public static bool stopCommand = false;
         /// <summary>
         /// These lists are static, so all pages of this type share them. dataGridViewInit
-        /// reallocates them to the axis count of the page that loaded last. Index i matches grid
+        /// reallocates them only when a page has more axes than they hold. Index i matches grid
         /// row i and card axis i.
         /// </summary>
         private static UInt32[] startVelList;
@@ -80,13 +80,16 @@ namespace AlviVio.MainForm
 
         public void dataGridViewInit()
         {
-            startVelList = new UInt32[Global.Instance.AllCardList[objectNo].AxisNum];
-            maxVelList = new UInt32[Global.Instance.AllCardList[objectNo].AxisNum];
-            accTimeList = new double[Global.Instance.AllCardList[objectNo].AxisNum];
-            sTimeList = new double[Global.Instance.AllCardList[objectNo].AxisNum];
-            targetPosList = new Int32[Global.Instance.AllCardList[objectNo].AxisNum];
-            axisSelectList = new bool[Global.Instance.AllCardList[objectNo].AxisNum];
-            axisDirList = new bool[Global.Instance.AllCardList[objectNo].AxisNum];
+            if (startVelList == null || startVelList.Length < Global.Instance.AllCardList[objectNo].AxisNum)
+            {
+                startVelList = new UInt32[Global.Instance.AllCardList[objectNo].AxisNum];
+                maxVelList = new UInt32[Global.Instance.AllCardList[objectNo].AxisNum];
+                accTimeList = new double[Global.Instance.AllCardList[objectNo].AxisNum];
+                sTimeList = new double[Global.Instance.AllCardList[objectNo].AxisNum];
+                targetPosList = new Int32[Global.Instance.AllCardList[objectNo].AxisNum];
+                axisSelectList = new bool[Global.Instance.AllCardList[objectNo].AxisNum];
+                axisDirList = new bool[Global.Instance.AllCardList[objectNo].AxisNum];
+            }
 
             for (int i = 0; i < Global.Instance.AllCardList[objectNo].AxisNum; i++)
             {
@@ -371,6 +374,7 @@ namespace AlviVio.MainForm
                 int loopNum = 0;
                 interval = Convert.ToDouble(textBox_interval.Text);
                 loopNum = Convert.ToInt32(textBox_count.Text);
+                stopCommand = false;
 
                 for (ushort i = 0; i < Global.Instance.AllCardList[objectNo].AxisNum; i++)
                 {
@@ -401,9 +405,8 @@ namespace AlviVio.MainForm
         {
             int dir = 1;
             // stopCommand is static and shared by every reciprocating thread and every open page
-            // of this type. Each thread clears it when it starts, and ButtonStopFunc or
-            // ButtonEMGStopFunc set it to end all of them.
-            stopCommand = false;
+            // of this type. ButtonStartFunc clears it before starting the threads, and
+            // ButtonStopFunc or ButtonEMGStopFunc set it to end all of them.
 
             ushort axisNo = _axisNo;
             int loopNum = _loopNum;
@@ -1014,9 +1017,9 @@ namespace AlviVio.MainForm
             }
             catch (Exception)
             {
-                // After a parse failure the writes below still run. Fields not yet parsed keep
-                // their initial 0.
+                // After a parse failure nothing is written to the card.
                 MessageBox.Show("ComboBox无效值", "Exception");
+                return;
             }
 
             if (setAllAxis == true)
