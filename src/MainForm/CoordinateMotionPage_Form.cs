@@ -158,9 +158,17 @@ namespace AlviVio.MainForm
                     }
                 case "button_stop":
                     {
-                        // This parse is outside any try, so non-numeric deceleration time throws
-                        // out of the click handler. The stop call is then never made.
-                        Global.Instance.MotionFuncHandle.mc_stop_crd(Global.Instance.AllCardList[objectNo].ConnectNo, CrdNo, 0, Convert.ToDouble(textBox_decTime.Text));
+                        // If the deceleration time is not numeric, the coordinate system is stopped
+                        // at once (stop mode 1) instead, so the motion is always stopped.
+                        double stopDecTime;
+                        if (double.TryParse(textBox_decTime.Text, out stopDecTime))
+                        {
+                            Global.Instance.MotionFuncHandle.mc_stop_crd(Global.Instance.AllCardList[objectNo].ConnectNo, CrdNo, 0, stopDecTime);
+                        }
+                        else
+                        {
+                            Global.Instance.MotionFuncHandle.mc_stop_crd(Global.Instance.AllCardList[objectNo].ConnectNo, CrdNo, 1, 0);
+                        }
                         break;
                     }
                 case "button_emgStop":
@@ -176,9 +184,8 @@ namespace AlviVio.MainForm
 
         private void StartCrdMove()
         {
-            // If any text box fails to parse, the exception is swallowed and the remaining
-            // settings are skipped. The segment loop below still runs with whatever reached the
-            // card before the failure.
+            // If any text box fails to parse, the error is shown and the remaining settings and
+            // the segment loop below are skipped.
             try
             {
                 
@@ -218,8 +225,11 @@ namespace AlviVio.MainForm
                 double sTime = Convert.ToDouble(textBox_sTime.Text);
                 Global.Instance.MotionFuncHandle.mc_set_crd_motion_prm(Global.Instance.AllCardList[objectNo].ConnectNo, CrdNo, startVel, maxVel, stopVel, accTime, decTime, sTime, 10000000);
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "转换异常");
+                return;
+            }
 
             //开始插补运动
             foreach (var moveBase in CrdMoveList)
