@@ -25,7 +25,7 @@ namespace AlviVio.MainForm
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo, false),
                 new parameterStruct("axis", "UInt16", _axis, false),
-                new parameterStruct("alarm_state", "Byte", _alarmState, false),
+                new parameterStruct("alarm_state", "Byte", _alarmState, true),
             };
         }
 
