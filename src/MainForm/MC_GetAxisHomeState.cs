@@ -24,7 +24,7 @@ namespace AlviVio.MainForm
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo, false),
                 new parameterStruct("axis", "UInt16", _axis, false),
-                new parameterStruct("home_state", "Byte", _homeState, false),
+                new parameterStruct("home_state", "Byte", _homeState, true),
             };
         }
 
