@@ -86,9 +86,9 @@ namespace AlviVio.MainForm
             _cmpCounts = Convert.ToUInt32(paraList[4].paraObject);
 
             // cmp_pos is comma-separated text, so "1000,50" gives a start of 1000 and an increment
-            // of 50. More than two values throws IndexOutOfRangeException. With one value, element
-            // 1 keeps whatever the previous run left there.
+            // of 50. The array holds at least two elements. With one value, element 1 is 0.
             string[] strData = paraList[5].paraObject.ToString().Split(',');
+            _cmpPos = new double[Math.Max(2, strData.Length)];
             for (int i = 0; i < strData.Length; i++)
             {
                 _cmpPos[i] = Convert.ToDouble(strData[i]);
