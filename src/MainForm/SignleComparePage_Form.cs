@@ -518,7 +518,13 @@ namespace AlviVio.MainForm
                 // high-speed query instead.
                 if (this.timerStop == false)
                 {
-                    this.Invoke(new StopTimer_DG(this.StopTimer), "MC_GetSoftCmpStatus", res);
+                    try
+                    {
+                        this.Invoke(new StopTimer_DG(this.StopTimer), "MC_GetSoftCmpStatus", res);
+                    }
+                    catch (Exception)
+                    {
+                    }
                     return;
                 }
             }
@@ -551,7 +557,13 @@ namespace AlviVio.MainForm
             {
                 if (this.timerStop == false)
                 {
-                    this.Invoke(new StopTimer_DG(this.StopTimer), "MC_GetHSCmpStatus", res);
+                    try
+                    {
+                        this.Invoke(new StopTimer_DG(this.StopTimer), "MC_GetHSCmpStatus", res);
+                    }
+                    catch (Exception)
+                    {
+                    }
                     return;
                 }
             }
