@@ -36,7 +36,7 @@ namespace AlviVio.MainForm
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
                 new parameterStruct("axis_num", "UInt16", _axisNum, false),
                 new parameterStruct("axis", "UInt16[]", _axis, false),
-                new parameterStruct("dir", "Int16[]", _vel, false),
+                new parameterStruct("vel", "Double[]", _vel, false),
             };
         }
 
@@ -77,13 +77,12 @@ namespace AlviVio.MainForm
 
             string[] tempStrVel = paraList[3].paraObject.ToString().Split(',');
 
-            // Velocities are parsed as Int16, not Double, so each item must be a whole number from
-            // -32768 to 32767; "1.5" throws FormatException. The result is then widened into the
-            // double array. For example, "100,-100,50" fills _vel[0..2] with 100.0, -100.0 and
-            // 50.0, and the sign gives the direction.
+            // Velocities are parsed as Double, so an item may be fractional, such as "1.5". For
+            // example, "100,-100,50" fills _vel[0..2] with 100.0, -100.0 and 50.0, and the sign
+            // gives the direction.
             for (int i = 0; i < tempStrVel.Length; i++)
             {
-                _vel[i] = Convert.ToInt16(tempStrVel[i]);
+                _vel[i] = Convert.ToDouble(tempStrVel[i]);
             }
 
             // The return code from the controller is passed straight back to the caller; this
