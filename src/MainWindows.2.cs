@@ -319,6 +319,7 @@ namespace AlviVio
                     {
                         case "PMC2012-P":
                         case "PMC200C":
+                        case "PMC2004-P":
                         case "PMC2004":
                             // Resolved against the current working directory, not the executable's
                             // folder, so starting from elsewhere reports the manual as missing.

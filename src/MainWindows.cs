@@ -344,6 +344,7 @@ namespace AlviVio
                         case "PMC2012-P":
                         case "PMC200C":
                         case "PMC2008":
+                        case "PMC2004-P":
                         case "PMC2004":
                             // The path is built from the working directory, not the exe folder.
                             readmeFile = Environment.CurrentDirectory + "\\Document\\PMC2000-P系列软件用户手册.pdf";
