@@ -1,5 +1,6 @@
 using nMINEVIA;
 using System;
+using System.Text;
 
 namespace AlviVio
 {
@@ -49,10 +50,10 @@ namespace AlviVio
             return result;
         }
 
-        public UInt32 mc_find_ethernet_IP(UInt16 connect_no, String ip_addr, UInt32 addr_len, UInt32 timeout)               //获取网络连接的控制器的IP地址
+        public UInt32 mc_find_ethernet_IP(UInt16 connect_no, StringBuilder ip_addr, UInt32 addr_len, UInt32 timeout)               //获取网络连接的控制器的IP地址
         {
             UInt32 result = MINEVIA.MC_FindEthernetIP(connect_no, ip_addr, addr_len, timeout);
-            Global.Log_AddFunctionMessage("MC_FindEthernetIP", result, connect_no.ToString(), ip_addr, addr_len.ToString(), timeout.ToString());
+            Global.Log_AddFunctionMessage("MC_FindEthernetIP", result, connect_no.ToString(), ip_addr.ToString(), addr_len.ToString(), timeout.ToString());
             return result;
         }
 

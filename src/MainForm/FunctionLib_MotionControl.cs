@@ -133,8 +133,12 @@ namespace AlviVio.MainForm {
             this._addr_len = Convert.ToUInt32(this.paraList[2].paraObject);
             this._timeout = Convert.ToUInt32(this.paraList[3].paraObject);
             // addr_len comes from its own entry and is never derived from ip_addr. With a
-            // 12-character string, addr_len is still whatever number was entered.
-            return Global.Instance.MotionFuncHandle.mc_find_ethernet_IP(this._connectNo, this._ip_addr, this._addr_len, this._timeout);
+            // 12-character string, addr_len is still whatever number was entered. The address
+            // the driver writes into the buffer is kept in _ip_addr.
+            System.Text.StringBuilder ipAddr = new System.Text.StringBuilder(this._ip_addr, (int)this._addr_len);
+            uint result = Global.Instance.MotionFuncHandle.mc_find_ethernet_IP(this._connectNo, ipAddr, this._addr_len, this._timeout);
+            this._ip_addr = ipAddr.ToString();
+            return result;
         }
     }
     public class MC_Close : FunctionBase {

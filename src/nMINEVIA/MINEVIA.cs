@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;//用于导入非托管库函数
+using System.Text;
 
 namespace nMINEVIA
 {
@@ -22,7 +23,7 @@ namespace nMINEVIA
         public static extern uint MC_OpenEthernet(ushort connect_no, string ip_addr);
 
         [DllImport("mcdll.dll")]
-        public static extern uint MC_FindEthernetIP(ushort connect_no, string ip_addr, uint addr_len, uint timeout );
+        public static extern uint MC_FindEthernetIP(ushort connect_no, StringBuilder ip_addr, uint addr_len, uint timeout );
 
         [DllImport("mcdll.dll")]
         public static extern uint MC_Close(ushort connect_no);
