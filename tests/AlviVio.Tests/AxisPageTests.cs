@@ -83,6 +83,66 @@ namespace AlviVio.Tests
         }
 
         [Fact]
+        public void OnlineUpdatesWithUnreadableTextLeaveTheMovingAxisAlone()
+        {
+            Ui.Open("轴-1");
+            var page = Ui.Page<AxisPage_Form>();
+            Ui.Do(() =>
+            {
+                Get<TextBox>(page, "textBox_maxVel").Text = "20000";
+                Get<RadioButton>(page, "radioButton_velMove").Checked = true;
+                Get<ComboBox>(page, "comboBox_dir").SelectedIndex = 0;
+            });
+            Click(page, "button_Start");
+            Assert.True(Ui.WaitFor(() => Text(page, "textBox_curSpeed") == "20000"));
+
+            Ui.Do(() =>
+            {
+                Get<TextBox>(page, "textBox_maxVel").Text = "abc";
+                Get<TextBox>(page, "textBox_targetPos").Text = "abc";
+            });
+            foreach (var button in new[] { "button_onlineVel", "button_onlinePos" })
+            {
+                Ui.Post(() => Ui.Call(page, "button_Click", Get<Button>(page, button), EventArgs.Empty));
+                Ui.MessageBoxText();
+            }
+            // The handlers go on after their message boxes close; neither may send a 0.
+            Assert.False(Ui.WaitFor(() => Regex.IsMatch(Global.Instance.LogOutputFormHandle.richTextBox_outputMessage.Text,
+                @"MC_MoveUpdateVel\(0,1,0\)|MC_MovePos\(0,1,1,0\)"), 1000));
+            Assert.Equal("20000", Ui.Do(() => Text(page, "textBox_curSpeed")));
+            Ui.Do(() => Get<TextBox>(page, "textBox_decTime").Text = "0.1");
+            Click(page, "button_Stop");
+            Assert.True(Ui.WaitFor(() => Text(page, "textBox_runState") == "空闲"));
+            Ui.Do(() => page.Close());
+        }
+
+        [Fact]
+        public void AParameterThatDoesNotReadWritesNothingToTheCard()
+        {
+            Ui.Open("轴-0");
+            var page = Ui.Page<AxisPage_Form>();
+            var grid = Ui.Do(() => Get<DataGridView>(page, "dataGridView_axisPara"));
+            Ui.Do(() => Get<TabControl>(page, "axisTabControl").SelectedTab = Get<TabPage>(page, "parameterTabPage"));
+            Assert.True(Ui.WaitFor(() => grid.Rows[10].Cells[1].Value != null));
+            var maxVel = Ui.Do(() => Convert.ToDouble(grid.Rows[10].Cells[1].Value));
+
+            // Row 10 (max speed) reads, row 23 (negative soft limit) does not.
+            Ui.Do(() =>
+            {
+                grid.Rows[10].Cells[1].Value = "12345";
+                Ui.Call(page, "dataGridView_axisPara_CellEndEdit", grid, new DataGridViewCellEventArgs(1, 10));
+                grid.Rows[23].Cells[1].Value = "abc";
+                Ui.Call(page, "dataGridView_axisPara_CellEndEdit", grid, new DataGridViewCellEventArgs(1, 23));
+            });
+            Ui.Post(() => Ui.Call(page, "button_Click", Get<Button>(page, "button_upload"), EventArgs.Empty));
+            Assert.Equal("参数值无效", Ui.MessageBoxText());
+            Click(page, "button_download");
+            Assert.True(Ui.WaitFor(() => Convert.ToDouble(grid.Rows[10].Cells[1].Value) == maxVel
+                && Convert.ToString(grid.Rows[23].Cells[1].Value) != "abc"));
+            Ui.Do(() => page.Close());
+        }
+
+        [Fact]
         public void JogPassesTheSCurveRatioOfItsBox()
         {
             Ui.Open("轴-3");

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using AlviVio.MainForm;
 using Xunit;
@@ -36,6 +37,32 @@ namespace AlviVio.Tests
             Ui.Do(() => page.Close());
         }
 
+        [Fact]
+        public void UnreadableTimesBlockTheStartAndStillLetTheStopStop()
+        {
+            var page = Open("插补系-2");
+            AddSegment(page, 0, new object[] { null, 8, 1000000 }, new object[] { null, 9, 0 });
+            Func<string, TextBox> box = name => Ui.Field<TextBox>(page, name);
+
+            Ui.Do(() => box("textBox_accTime").Text = "abc");
+            Ui.Post(() => Ui.Field<Button>(page, "button_start").PerformClick());
+            Ui.MessageBoxText();
+            Assert.DoesNotContain("MC_MoveLinear(0,2,2,[8,9,],[1000000,0,],1)", Ui.Log);
+
+            Ui.Do(() => box("textBox_accTime").Text = "0.1");
+            Ui.Do(() => Ui.Field<Button>(page, "button_start").PerformClick());
+            Assert.Contains("MC_MoveLinear(0,2,2,[8,9,],[1000000,0,],1) = 0", Ui.Log);
+            Assert.True(Ui.WaitFor(() => Running(2)));
+            Ui.Do(() =>
+            {
+                box("textBox_decTime").Text = "abc";
+                Ui.Field<Button>(page, "button_stop").PerformClick();
+            });
+            Assert.True(Ui.WaitFor(() => !Running(2)));
+            Assert.True(CmdPos(8) < 1000000);
+            Ui.Do(() => page.Close());
+        }
+
         static CoordinateMotionPage_Form Open(string node)
         {
             Ui.Open(node);
@@ -61,6 +88,14 @@ namespace AlviVio.Tests
                 Ui.Field<Button>(dialog, "button_ok").PerformClick();
             });
             Assert.True(Ui.WaitFor(() => dialog.IsDisposed || !dialog.Visible));
+        }
+
+        static bool Running(ushort crd)
+        {
+            ushort state = 0, mode = 0;
+            uint mark = 0;
+            Global.Instance.MotionFuncHandle.mc_get_crd_status(0, crd, ref state, ref mark, ref mode);
+            return state == 0;
         }
 
         static double CmdPos(ushort axis)
