@@ -26,11 +26,11 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_MoveVelMultiAxes()
         {
-            functionName = (string)"MC_MoveVelMultiAxes";
+            functionName = "MC_MoveVelMultiAxes";
             parametersNum = 4;
             // Each \r starts a new line in the description, one per parameter. Keep these names in
             // step with the entry names below.
-            functionDescription = (string)"多轴定速运动指令\rconnect_no:控制器的连接号\raxis_num:运动轴数\raxis:运动轴数组\rvel:运动速度(符号代表方向)";
+            functionDescription = "多轴定速运动指令\rconnect_no:控制器的连接号\raxis_num:运动轴数\raxis:运动轴数组\rvel:运动速度(符号代表方向)";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -114,9 +114,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_MoveUpdateVel()
         {
-            functionName = (string)"MC_MoveUpdateVel";
+            functionName = "MC_MoveUpdateVel";
             parametersNum = 3;
-            functionDescription = (string)"在线变速指令\rconnect_no:控制器的连接号\raxis:轴号，从0开始\rvel:速度(Pulse/s)";
+            functionDescription = "在线变速指令\rconnect_no:控制器的连接号\raxis:轴号，从0开始\rvel:速度(Pulse/s)";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -169,9 +169,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_MoveUpateVelRatio()
         {
-            functionName = (string)"MC_MoveUpateVelRatio";
+            functionName = "MC_MoveUpateVelRatio";
             parametersNum = 3;
-            functionDescription = (string)"单轴改变倍率\rconnect_no:控制器的连接号\raxis:轴号，从0开始\rratio:倍率,0表示暂停状态";
+            functionDescription = "单轴改变倍率\rconnect_no:控制器的连接号\raxis:轴号，从0开始\rratio:倍率,0表示暂停状态";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -245,9 +245,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_Home()
         {
-            functionName = (string)"MC_Home";
+            functionName = "MC_Home";
             parametersNum = 9;
-            functionDescription = (string)"启动回零运动\rconnect_no:控制器的连接号\raxis:轴号，从0开始\rpos_object:锁存回零的位置源,0表示指令位置，1表示反馈位置\rhome_mode:回零模式，ORG_MODE_HOME_LCATCH = 1,//一次捕获ORG信号回零 \rORG_MODE_HOME_REVERSE_LCATCH = 2,//高速运动+反向一次捕获ORG信号回零\rORG_MODE_HOME_DOUBLE_REVERSE_LCATCH = 3,//高速运动+同向低速捕获ORG信号回零\rORG_MODE_HOME_REVERSE_EZ_LATCH = 4,//ORG+反向找EZ捕获回零\rORG_MODE_HOME_EZ_LATCH = 5,//ORG+运动方向EZ捕获回零\rORG_MODE_EZ_LATCH = 6,//EZ捕获回零\rORG_MODE_EL = 7,//单次限位回零, 运动方向决定搜寻限位的开关\rORG_MODE_EL_REVERSE = 8,//两次限位回零, 运动方向决定搜寻限位的开关\rORG_MODE_EL_REVERSE_EL = 9 //多次限位回零, 运动方向决定搜寻限位的开关\rhome_dir:回零方向，-1表示负方向，1表示正方向\rhome_logic:原点信号有效电平，0表示低电平有效，1表示高电平有效\rez_count:如果回零模式为ez回零，回零的ez计数数量；最小值为1\roffset_mode:回零结束模式，0 = 回零之后不做任何动作；1 = 回零之后清零，然后偏移；2 = 回零之后偏移，然后清零\rpos_offset:回零之后偏移量";
+            functionDescription = "启动回零运动\rconnect_no:控制器的连接号\raxis:轴号，从0开始\rpos_object:锁存回零的位置源,0表示指令位置，1表示反馈位置\rhome_mode:回零模式，ORG_MODE_HOME_LCATCH = 1,//一次捕获ORG信号回零 \rORG_MODE_HOME_REVERSE_LCATCH = 2,//高速运动+反向一次捕获ORG信号回零\rORG_MODE_HOME_DOUBLE_REVERSE_LCATCH = 3,//高速运动+同向低速捕获ORG信号回零\rORG_MODE_HOME_REVERSE_EZ_LATCH = 4,//ORG+反向找EZ捕获回零\rORG_MODE_HOME_EZ_LATCH = 5,//ORG+运动方向EZ捕获回零\rORG_MODE_EZ_LATCH = 6,//EZ捕获回零\rORG_MODE_EL = 7,//单次限位回零, 运动方向决定搜寻限位的开关\rORG_MODE_EL_REVERSE = 8,//两次限位回零, 运动方向决定搜寻限位的开关\rORG_MODE_EL_REVERSE_EL = 9 //多次限位回零, 运动方向决定搜寻限位的开关\rhome_dir:回零方向，-1表示负方向，1表示正方向\rhome_logic:原点信号有效电平，0表示低电平有效，1表示高电平有效\rez_count:如果回零模式为ez回零，回零的ez计数数量；最小值为1\roffset_mode:回零结束模式，0 = 回零之后不做任何动作；1 = 回零之后清零，然后偏移；2 = 回零之后偏移，然后清零\rpos_offset:回零之后偏移量";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -321,9 +321,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_GetHomePrm()
         {
-            functionName = (string)"MC_GetHomePrm";
+            functionName = "MC_GetHomePrm";
             parametersNum = 9;
-            functionDescription = (string)"获取回零参数\rconnect_no:控制器的连接号\raxis:轴号，从0开始\rpos_object:返回锁存回零的位置源,0表示指令位置，1表示反馈位置\rhome_mode:返回回零模式\rhome_dir:返回回零方向，-1表示负方向，1表示正方向\rhome_logic:返回原点信号有效电平，0表示低电平有效，1表示高电平有效\rez_count:返回回零的ez计数数量\roffset_mode:返回回零结束模式\rpos_offset:返回回零之后偏移量";
+            functionDescription = "获取回零参数\rconnect_no:控制器的连接号\raxis:轴号，从0开始\rpos_object:返回锁存回零的位置源,0表示指令位置，1表示反馈位置\rhome_mode:返回回零模式\rhome_dir:返回回零方向，-1表示负方向，1表示正方向\rhome_logic:返回原点信号有效电平，0表示低电平有效，1表示高电平有效\rez_count:返回回零的ez计数数量\roffset_mode:返回回零结束模式\rpos_offset:返回回零之后偏移量";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -386,9 +386,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_GetHomeResult()
         {
-            functionName = (string)"MC_GetHomeResult";
+            functionName = "MC_GetHomeResult";
             parametersNum = 3;
-            functionDescription = (string)"获取回零结果\rconnect_no:控制器的连接号\raxis:轴号，从0开始\rcomplete_state:返回回零结果\r0 = 回零未完成\r1 = 回零完成，找到原点位置\r2 = 回零过程报错，没有原点信号\r3 = 回零过程发现设备有两个原点信号\r4 = 回零过程没有发现EZ信号\r5 = 回零配置的方向错误\r6 = 回零过程限位停止\r7 = 超出软件限位范围\r100 = 没有正常回零完成";
+            functionDescription = "获取回零结果\rconnect_no:控制器的连接号\raxis:轴号，从0开始\rcomplete_state:返回回零结果\r0 = 回零未完成\r1 = 回零完成，找到原点位置\r2 = 回零过程报错，没有原点信号\r3 = 回零过程发现设备有两个原点信号\r4 = 回零过程没有发现EZ信号\r5 = 回零配置的方向错误\r6 = 回零过程限位停止\r7 = 超出软件限位范围\r100 = 没有正常回零完成";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -439,9 +439,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_StopCrd()
         {
-            functionName = (string)"MC_StopCrd";
+            functionName = "MC_StopCrd";
             parametersNum = 4;
-            functionDescription = (string)"停止插补系运动\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstop_mode:停止模式，0表示减速停止，1表示立即停止\rstop_time:减速停止的停止时间";
+            functionDescription = "停止插补系运动\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstop_mode:停止模式，0表示减速停止，1表示立即停止\rstop_time:减速停止的停止时间";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -493,9 +493,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_GetCrdStopModeTime()
         {
-            functionName = (string)"MC_GetCrdStopModeTime";
+            functionName = "MC_GetCrdStopModeTime";
             parametersNum = 4;
-            functionDescription = (string)"获取插补系停止设置\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstop_mode:返回停止模式，0表示减速停止，1表示立即停止\rstop_time:返回减速停止的停止时间";
+            functionDescription = "获取插补系停止设置\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstop_mode:返回停止模式，0表示减速停止，1表示立即停止\rstop_time:返回减速停止的停止时间";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -541,9 +541,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_SetCrdStopTime()
         {
-            functionName = (string)"MC_SetCrdStopTime";
+            functionName = "MC_SetCrdStopTime";
             parametersNum = 3;
-            functionDescription = (string)"设置插补系减速时间\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstop_time:减速停止的停止时间";
+            functionDescription = "设置插补系减速时间\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstop_time:减速停止的停止时间";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -588,9 +588,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_GetCrdCheckDone()
         {
-            functionName = (string)"MC_GetCrdCheckDone";
+            functionName = "MC_GetCrdCheckDone";
             parametersNum = 3;
-            functionDescription = (string)"判断插补系是否在运动中\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rcrd_state:返回插补器状态，0表示运行，1表示使能并空闲状态";
+            functionDescription = "判断插补系是否在运动中\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rcrd_state:返回插补器状态，0表示运行，1表示使能并空闲状态";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -636,9 +636,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_GetCrdCmdSpeed()
         {
-            functionName = (string)"MC_GetCrdCmdSpeed";
+            functionName = "MC_GetCrdCmdSpeed";
             parametersNum = 3;
-            functionDescription = (string)"获取当前插补系的指令速度\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rspeed:返回插补器速度";
+            functionDescription = "获取当前插补系的指令速度\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rspeed:返回插补器速度";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -682,9 +682,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_SetCrdVelSmooth()
         {
-            functionName = (string)"MC_SetCrdVelSmooth";
+            functionName = "MC_SetCrdVelSmooth";
             parametersNum = 4;
-            functionDescription = (string)"设置插补系速度平滑\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rifEnable:是否使能平滑，0 = 禁止，1 = 使能\rsmTime:平滑时间";
+            functionDescription = "设置插补系速度平滑\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rifEnable:是否使能平滑，0 = 禁止，1 = 使能\rsmTime:平滑时间";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -735,9 +735,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_GetCrdVelSmooth()
         {
-            functionName = (string)"MC_GetCrdVelSmooth";
+            functionName = "MC_GetCrdVelSmooth";
             parametersNum = 4; 
-            functionDescription = (string)"获取插补系速度平滑设置\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rifEnable:返回是否使能平滑，0 = 禁止，1 = 使能\rsmTime:返回平滑时间";
+            functionDescription = "获取插补系速度平滑设置\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rifEnable:返回是否使能平滑，0 = 禁止，1 = 使能\rsmTime:返回平滑时间";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -793,9 +793,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_SetCrdMotionPrm()
         {
-            functionName = (string)"MC_SetCrdMotionPrm";
+            functionName = "MC_SetCrdMotionPrm";
             parametersNum = 9;
-            functionDescription = (string)"设置插补系运动参数\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstart_vel:启动速度\rmax_vel:最大速度\rstop_vel:停止速度\rt_acc:加速时间\rt_dec:减速时间\rs_ratio:S段比值\rmax_acc:最大加减速限制";
+            functionDescription = "设置插补系运动参数\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstart_vel:启动速度\rmax_vel:最大速度\rstop_vel:停止速度\rt_acc:加速时间\rt_dec:减速时间\rs_ratio:S段比值\rmax_acc:最大加减速限制";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -867,9 +867,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_GetCrdMotionPrm()
         {
-            functionName = (string)"MC_GetCrdMotionPrm";
+            functionName = "MC_GetCrdMotionPrm";
             parametersNum = 9; 
-            functionDescription = (string)"获取插补系运动参数\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstart_vel:返回启动速度\rmax_vel:返回最大速度\rstop_vel:返回停止速度\rt_acc:返回加速时间\rt_dec:返回减速时间\rs_ratio:返回S段比值\rmax_acc:返回最大加减速限制";
+            functionDescription = "获取插补系运动参数\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstart_vel:返回启动速度\rmax_vel:返回最大速度\rstop_vel:返回停止速度\rt_acc:返回加速时间\rt_dec:返回减速时间\rs_ratio:返回S段比值\rmax_acc:返回最大加减速限制";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
@@ -932,9 +932,9 @@ namespace AlviVio.MainForm
         /// </summary>
         public MC_SetCrdMotionPrmAcc()
         {
-            functionName = (string)"MC_SetCrdMotionPrmAcc";
+            functionName = "MC_SetCrdMotionPrmAcc";
             parametersNum = 9;
-            functionDescription = (string)"以加减速单位设置插补系运动参数\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstart_vel:启动速度\rmax_vel:最大速度\rstop_vel:停止速度\racc:加速度\rdec:减速度\rs_ratio:S段比值\rmax_acc:最大加减速限制";
+            functionDescription = "以加减速单位设置插补系运动参数\rconnect_no:控制器的连接号\rcrd:插补系号，从0开始\rstart_vel:启动速度\rmax_vel:最大速度\rstop_vel:停止速度\racc:加速度\rdec:减速度\rs_ratio:S段比值\rmax_acc:最大加减速限制";
             paraList = new List<parameterStruct>()
             {
                 new parameterStruct("connect_no", "UInt16", _connectNo,false),
