@@ -9,20 +9,20 @@ namespace AlviVio.MainForm
 	{
 		private void ButtonUpdatePosOnlie()
 		{
-			int num = 0;
+			int targetPos = 0;
 			ushort endFlag = 1;
 			try
 			{
 				// Convert.ToInt32 accepts only whole numbers. Text such as "1.5" or an empty box
 				// throws FormatException.
-				num = Convert.ToInt32(this.textBox_targetPos.Text);
+				targetPos = Convert.ToInt32(this.textBox_targetPos.Text);
 			}
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message, "转换异常");
 				return;
 			}
-			Global.Instance.MotionFuncHandle.mc_move_pos(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, endFlag, num);
+			Global.Instance.MotionFuncHandle.mc_move_pos(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, endFlag, targetPos);
 		}
 		private void ButtonPosClean()
 		{
@@ -76,7 +76,7 @@ namespace AlviVio.MainForm
 			if (e.Button == MouseButtons.Left)
 			{
 				double startVel = 0.0;
-				double num = 0.0;
+				double maxVel = 0.0;
 				double stopVel = 0.0;
 				double acc_time = 0.0;
 				double dec_time = 0.0;
@@ -86,7 +86,7 @@ namespace AlviVio.MainForm
 					// All values are parsed as doubles with the current culture's decimal
 					// separator.
 					startVel = Convert.ToDouble(this.textBox_startVel.Text);
-					num = Convert.ToDouble(this.textBox_maxVel.Text);
+					maxVel = Convert.ToDouble(this.textBox_maxVel.Text);
 					stopVel = Convert.ToDouble(this.textBox_stopVel.Text);
 					acc_time = Convert.ToDouble(this.textBox_accTime.Text);
 					dec_time = Convert.ToDouble(this.textBox_decTime.Text);
@@ -106,11 +106,11 @@ namespace AlviVio.MainForm
 					{
 						return;
 					}
-					Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, startVel, stopVel, num * -1.0, acc_time, dec_time, s_ratio, 1E+07);
+					Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, startVel, stopVel, maxVel * -1.0, acc_time, dec_time, s_ratio, 1E+07);
 				}
 				else
 				{
-					Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, startVel, stopVel, num, acc_time, dec_time, s_ratio, 1E+07);
+					Global.Instance.MotionFuncHandle.mc_move_velocity(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, startVel, stopVel, maxVel, acc_time, dec_time, s_ratio, 1E+07);
 				}
 			}
 		}
@@ -377,17 +377,17 @@ namespace AlviVio.MainForm
 			// in-position, 4 emergency stop, 5 alarm, 6 ready, 9 and 10 soft limits. Bits 7 and 8
 			// are ignored here. A set bit shows red. For example, 0x21 has bits 0 and 5 set, so
 			// the negative-limit and alarm indicators are red and the others green.
-			uint num = _specialIO & 1u;
-			int num2;
-			if (num > 0u)
+			uint elnBit = _specialIO & 1u;
+			int elnSet;
+			if (elnBit > 0u)
 			{
-				num2 = 1;
+				elnSet = 1;
 			}
 			else
 			{
-				num2 = 0;
+				elnSet = 0;
 			}
-			if (num2 != 0)
+			if (elnSet != 0)
 			{
 				this.pictureBox_eln.Image = Resources.red;
 			}
@@ -395,17 +395,17 @@ namespace AlviVio.MainForm
 			{
 				this.pictureBox_eln.Image = Resources.green;
 			}
-			uint num3 = _specialIO >> 1 & 1u;
-			int num4;
-			if (num3 > 0u)
+			uint elpBit = _specialIO >> 1 & 1u;
+			int elpSet;
+			if (elpBit > 0u)
 			{
-				num4 = 1;
+				elpSet = 1;
 			}
 			else
 			{
-				num4 = 0;
+				elpSet = 0;
 			}
-			if (num4 != 0)
+			if (elpSet != 0)
 			{
 				this.pictureBox_elp.Image = Resources.red;
 			}
@@ -413,17 +413,17 @@ namespace AlviVio.MainForm
 			{
 				this.pictureBox_elp.Image = Resources.green;
 			}
-			uint num5 = _specialIO >> 2 & 1u;
-			int num6;
-			if (num5 > 0u)
+			uint orgBit = _specialIO >> 2 & 1u;
+			int orgSet;
+			if (orgBit > 0u)
 			{
-				num6 = 1;
+				orgSet = 1;
 			}
 			else
 			{
-				num6 = 0;
+				orgSet = 0;
 			}
-			if (num6 != 0)
+			if (orgSet != 0)
 			{
 				this.pictureBox_org.Image = Resources.red;
 			}
@@ -431,17 +431,17 @@ namespace AlviVio.MainForm
 			{
 				this.pictureBox_org.Image = Resources.green;
 			}
-			uint num7 = _specialIO >> 3 & 1u;
-			int num8;
-			if (num7 > 0u)
+			uint inpBit = _specialIO >> 3 & 1u;
+			int inpSet;
+			if (inpBit > 0u)
 			{
-				num8 = 1;
+				inpSet = 1;
 			}
 			else
 			{
-				num8 = 0;
+				inpSet = 0;
 			}
-			if (num8 != 0)
+			if (inpSet != 0)
 			{
 				this.pictureBox_inp.Image = Resources.red;
 			}
@@ -453,17 +453,17 @@ namespace AlviVio.MainForm
 			// keeps whatever image it already had.
 			if (this.cardType == 4)
 			{
-				uint num9 = _specialIO >> 4 & 1u;
-				int num10;
-				if (num9 > 0u)
+				uint emgBit = _specialIO >> 4 & 1u;
+				int emgSet;
+				if (emgBit > 0u)
 				{
-					num10 = 1;
+					emgSet = 1;
 				}
 				else
 				{
-					num10 = 0;
+					emgSet = 0;
 				}
-				if (num10 != 0)
+				if (emgSet != 0)
 				{
 					this.pictureBox_emg.Image = Resources.red;
 				}
@@ -472,17 +472,17 @@ namespace AlviVio.MainForm
 					this.pictureBox_emg.Image = Resources.green;
 				}
 			}
-			uint num11 = _specialIO >> 5 & 1u;
-			int num12;
-			if (num11 > 0u)
+			uint almBit = _specialIO >> 5 & 1u;
+			int almSet;
+			if (almBit > 0u)
 			{
-				num12 = 1;
+				almSet = 1;
 			}
 			else
 			{
-				num12 = 0;
+				almSet = 0;
 			}
-			if (num12 != 0)
+			if (almSet != 0)
 			{
 				this.pictureBox_alm.Image = Resources.red;
 			}
@@ -490,17 +490,17 @@ namespace AlviVio.MainForm
 			{
 				this.pictureBox_alm.Image = Resources.green;
 			}
-			uint num13 = _specialIO >> 6 & 1u;
-			int num14;
-			if (num13 > 0u)
+			uint rdyBit = _specialIO >> 6 & 1u;
+			int rdySet;
+			if (rdyBit > 0u)
 			{
-				num14 = 1;
+				rdySet = 1;
 			}
 			else
 			{
-				num14 = 0;
+				rdySet = 0;
 			}
-			if (num14 != 0)
+			if (rdySet != 0)
 			{
 				this.pictureBox_rdy.Image = Resources.red;
 			}
@@ -508,17 +508,17 @@ namespace AlviVio.MainForm
 			{
 				this.pictureBox_rdy.Image = Resources.green;
 			}
-			uint num15 = _specialIO >> 9 & 1u;
-			int num16;
-			if (num15 > 0u)
+			uint slnBit = _specialIO >> 9 & 1u;
+			int slnSet;
+			if (slnBit > 0u)
 			{
-				num16 = 1;
+				slnSet = 1;
 			}
 			else
 			{
-				num16 = 0;
+				slnSet = 0;
 			}
-			if (num16 != 0)
+			if (slnSet != 0)
 			{
 				this.pictureBox_sln.Image = Resources.red;
 			}
@@ -526,17 +526,17 @@ namespace AlviVio.MainForm
 			{
 				this.pictureBox_sln.Image = Resources.green;
 			}
-			uint num17 = _specialIO >> 10 & 1u;
-			int num18;
-			if (num17 > 0u)
+			uint slpBit = _specialIO >> 10 & 1u;
+			int slpSet;
+			if (slpBit > 0u)
 			{
-				num18 = 1;
+				slpSet = 1;
 			}
 			else
 			{
-				num18 = 0;
+				slpSet = 0;
 			}
-			if (num18 != 0)
+			if (slpSet != 0)
 			{
 				this.pictureBox_slp.Image = Resources.red;
 			}
@@ -578,93 +578,93 @@ namespace AlviVio.MainForm
 		}
 		private void Timer_UpdateAxisState()
 		{
-			double num = 0.0;
-			double num2 = 0.0;
-			double num3 = 0.0;
-			ushort num4 = 0;
-			ushort num5 = 0;
-			ushort num6 = 0;
-			uint num7 = 0u;
-			ushort num8 = 0;
-			uint num9 = Global.Instance.MotionFuncHandle.mc_get_axis_cmd_pos(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref num, false);
+			double cmdPos = 0.0;
+			double feedbackPos = 0.0;
+			double currentVel = 0.0;
+			ushort checkDoneState = 0;
+			ushort axisMachineState = 0;
+			ushort runMode = 0;
+			uint stopReason = 0u;
+			ushort homeResult = 0;
+			uint rtn = Global.Instance.MotionFuncHandle.mc_get_axis_cmd_pos(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref cmdPos, false);
 			// Each query must succeed before the next one runs. The first failure reports the
 			// function name and code and ends this tick without updating the UI.
-			if (num9 != 0u && !this.timerStop)
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetAxisCmdPos",
-					num9
+					rtn
 				});
 				return;
 			}
-			num9 = Global.Instance.MotionFuncHandle.mc_get_axis_feedback_pos(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref num2, false);
-			if (num9 != 0u && !this.timerStop)
+			rtn = Global.Instance.MotionFuncHandle.mc_get_axis_feedback_pos(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref feedbackPos, false);
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetAxisFeedbackPos",
-					num9
+					rtn
 				});
 				return;
 			}
-			num9 = Global.Instance.MotionFuncHandle.mc_get_axis_cmd_speed(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref num3, false);
-			if (num9 != 0u && !this.timerStop)
+			rtn = Global.Instance.MotionFuncHandle.mc_get_axis_cmd_speed(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref currentVel, false);
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetAxisCmdSpeed",
-					num9
+					rtn
 				});
 				return;
 			}
-			num9 = Global.Instance.MotionFuncHandle.mc_get_axis_check_done(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref num4, false);
-			if (num9 != 0u && !this.timerStop)
+			rtn = Global.Instance.MotionFuncHandle.mc_get_axis_check_done(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref checkDoneState, false);
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetAxisCheckDone",
-					num9
+					rtn
 				});
 				return;
 			}
-			num9 = Global.Instance.MotionFuncHandle.mc_get_axis_machine_state(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref num5, false);
-			if (num9 != 0u && !this.timerStop)
+			rtn = Global.Instance.MotionFuncHandle.mc_get_axis_machine_state(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref axisMachineState, false);
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetAxisMachineState",
-					num9
+					rtn
 				});
 				return;
 			}
-			num9 = Global.Instance.MotionFuncHandle.mc_get_axis_motion_mode(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref num6, false);
-			if (num9 != 0u && !this.timerStop)
+			rtn = Global.Instance.MotionFuncHandle.mc_get_axis_motion_mode(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref runMode, false);
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetAxisMotionMode",
-					num9
+					rtn
 				});
 				return;
 			}
-			num9 = Global.Instance.MotionFuncHandle.mc_get_axis_stop_reason(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref num7, false);
-			if (num9 != 0u && !this.timerStop)
+			rtn = Global.Instance.MotionFuncHandle.mc_get_axis_stop_reason(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref stopReason, false);
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetAxisStopReason",
-					num9
+					rtn
 				});
 				return;
 			}
-			num9 = Global.Instance.MotionFuncHandle.mc_get_home_result(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref num8, false);
-			if (num9 != 0u && !this.timerStop)
+			rtn = Global.Instance.MotionFuncHandle.mc_get_home_result(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref homeResult, false);
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetHomeResult",
-					num9
+					rtn
 				});
 				return;
 			}
@@ -674,14 +674,14 @@ namespace AlviVio.MainForm
 				{
 					base.Invoke(new AxisPage_Form.UpdateAxisState_DG(this.UpdateAxisStateUI), new object[]
 					{
-						num,
-						num2,
-						num3,
-						num4,
-						num5,
-						num6,
-						num7,
-						num8
+						cmdPos,
+						feedbackPos,
+						currentVel,
+						checkDoneState,
+						axisMachineState,
+						runMode,
+						stopReason,
+						homeResult
 					});
 				}
 			}
@@ -691,59 +691,59 @@ namespace AlviVio.MainForm
 		}
 		private void Timer_UpdateIOState()
 		{
-			ushort num = 0;
-			bool flag;
-			uint num2 = Global.Instance.MotionFuncHandle.mc_get_axis_machine_state(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref num, false);
-			if (num2 != 0u && !this.timerStop)
+			ushort axisMachineState = 0;
+			bool powerOn;
+			uint rtn = Global.Instance.MotionFuncHandle.mc_get_axis_machine_state(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref axisMachineState, false);
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetAxisMachineState",
-					num2
+					rtn
 				});
 				return;
 			}
 			// Machine states 0 to 4 count as powered. Only 5 (axis not enabled) and 6 (axis
 			// missing) show the axis as disabled. Any unknown state above 6 also shows it as
 			// disabled.
-			if (num < 5)
+			if (axisMachineState < 5)
 			{
-				flag = true;
+				powerOn = true;
 			}
 			else
 			{
-				flag = false;
+				powerOn = false;
 			}
-			uint num3 = 0u;
-			num2 = Global.Instance.MotionFuncHandle.mc_get_axis_inio_state(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref num3, false);
-			if (num2 != 0u && !this.timerStop)
+			uint specialIO = 0u;
+			rtn = Global.Instance.MotionFuncHandle.mc_get_axis_inio_state(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, ref specialIO, false);
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetAxisInIoState",
-					num2
+					rtn
 				});
 				return;
 			}
-			ushort num4 = 0;
-			num2 = Global.Instance.MotionFuncHandle.mc_get_axis_out_io(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, 0, ref num4, false);
-			if (num2 != 0u && !this.timerStop)
+			ushort servon = 0;
+			rtn = Global.Instance.MotionFuncHandle.mc_get_axis_out_io(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, 0, ref servon, false);
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetAxisOutIo",
-					num2
+					rtn
 				});
 				return;
 			}
-			ushort num5 = 0;
-			num2 = Global.Instance.MotionFuncHandle.mc_get_axis_out_io(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, 1, ref num5, false);
-			if (num2 != 0u && !this.timerStop)
+			ushort erc = 0;
+			rtn = Global.Instance.MotionFuncHandle.mc_get_axis_out_io(Global.Instance.AllCardList[this.objectNo].ConnectNo, this.axisNo, 1, ref erc, false);
+			if (rtn != 0u && !this.timerStop)
 			{
 				base.Invoke(new AxisPage_Form.StopTimer_DG(this.StopTimer), new object[]
 				{
 					"MC_GetAxisOutIo",
-					num2
+					rtn
 				});
 				return;
 			}
@@ -753,10 +753,10 @@ namespace AlviVio.MainForm
 				{
 					base.Invoke(new AxisPage_Form.UpdateAxisSpecialIO_DG(this.UpdateAxisSpecialIoUI), new object[]
 					{
-						flag,
-						num3,
-						num4 == 1,
-						num5 == 1
+						powerOn,
+						specialIO,
+						servon == 1,
+						erc == 1
 					});
 				}
 			}
