@@ -157,7 +157,7 @@ namespace AlviVio.MainForm
                             parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[1].Tag=comboBox_HSCmpAxis.SelectedIndex;
                             parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[2].Tag=comboBox_HSCmpsourceSelect.SelectedIndex;
                             parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[3].Tag = comboBox_cmpMode.SelectedIndex; // 比较器模式
-                            parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[7].Tag=triggerModeCodes[comboBox_HSCmpTriggerMode.SelectedIndex]; // 触发模式代码：低0，高1，脉冲3
+                            parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[7].Tag=triggerModeCodes[comboBox_HSCmpTriggerMode.SelectedIndex];
                             parentFormHandle.dataGridView_HSCompare.Rows[chanRowNum].Cells[8].Tag=cmpChan;
 
                         }

@@ -20,9 +20,9 @@ namespace AlviVio.Tests
             Ui.Do(() => Ui.Call(page, "button_Click", Get<Button>(page, button), EventArgs.Empty));
         }
 
-        static bool LogMatches(string pattern)
+        static bool LogMatches(string pattern, int ms = 5000)
         {
-            return Ui.WaitFor(() => Regex.IsMatch(Global.Instance.LogOutputFormHandle.richTextBox_outputMessage.Text, pattern));
+            return Ui.WaitFor(() => Regex.IsMatch(Global.Instance.LogOutputFormHandle.richTextBox_outputMessage.Text, pattern), ms);
         }
 
         [Fact]
@@ -107,8 +107,7 @@ namespace AlviVio.Tests
                 Ui.MessageBoxText();
             }
             // The handlers go on after their message boxes close; neither may send a 0.
-            Assert.False(Ui.WaitFor(() => Regex.IsMatch(Global.Instance.LogOutputFormHandle.richTextBox_outputMessage.Text,
-                @"MC_MoveUpdateVel\(0,1,0\)|MC_MovePos\(0,1,1,0\)"), 1000));
+            Assert.False(LogMatches(@"MC_MoveUpdateVel\(0,1,0\)|MC_MovePos\(0,1,1,0\)", 1000));
             Assert.Equal("20000", Ui.Do(() => Text(page, "textBox_curSpeed")));
             Ui.Do(() => Get<TextBox>(page, "textBox_decTime").Text = "0.1");
             Click(page, "button_Stop");

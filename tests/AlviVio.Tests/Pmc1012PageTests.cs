@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using AlviVio.MainForm;
+using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
 namespace AlviVio.Tests
@@ -29,19 +30,24 @@ namespace AlviVio.Tests
             grid.EndEdit();
         }
 
-        [Fact]
-        public void MoveEndsAtItsTargetAndAxisParametersRoundTrip()
+        /// <summary>Opens the page with only this axis picked in the run grid; returns it, its monitor and both grids.</summary>
+        static (AxisPage_FormPMC1012, DockContent, DataGridView, DataGridView) OpenPicking(int axis)
         {
             Ui.Open("轴-0-11", 1);
             var page = Ui.Page<AxisPage_FormPMC1012>();
             var monitor = Ui.Do(() => Global.Instance.FormDirctionary[9101]);
             var run = Ui.Do(() => Ui.Field<DataGridView>(page, "dataGridView_runPara"));
-            var state = Ui.Do(() => Ui.Field<DataGridView>(monitor, "dataGridView_axisState"));
+            Ui.Do(() => { for (int i = 0; i < run.RowCount; i++) run.Rows[i].Cells[6].Value = i == axis ? "1" : "0"; });
+            return (page, monitor, run, Ui.Do(() => Ui.Field<DataGridView>(monitor, "dataGridView_axisState")));
+        }
 
+        [Fact]
+        public void MoveEndsAtItsTargetAndAxisParametersRoundTrip()
+        {
             // Only axis 1 is picked; it goes to 2500 absolute at 5000 pulse/s.
+            var (page, monitor, run, state) = OpenPicking(1);
             Ui.Do(() =>
             {
-                for (int i = 0; i < run.RowCount; i++) run.Rows[i].Cells[6].Value = i == 1 ? "1" : "0";
                 run.Rows[1].Cells[2].Value = "5000";
                 run.Rows[1].Cells[5].Value = "2500";
                 Ui.Field<RadioButton>(page, "radioButton_absolute").Checked = true;
@@ -84,14 +90,9 @@ namespace AlviVio.Tests
         [Fact]
         public void SpeedChangeKeepsTheDirectionOfAReversedVelocityMove()
         {
-            Ui.Open("轴-0-11", 1);
-            var page = Ui.Page<AxisPage_FormPMC1012>();
-            var monitor = Ui.Do(() => Global.Instance.FormDirctionary[9101]);
-            var run = Ui.Do(() => Ui.Field<DataGridView>(page, "dataGridView_runPara"));
-            var state = Ui.Do(() => Ui.Field<DataGridView>(monitor, "dataGridView_axisState"));
+            var (page, monitor, run, state) = OpenPicking(2);
             Ui.Do(() =>
             {
-                for (int i = 0; i < run.RowCount; i++) run.Rows[i].Cells[6].Value = i == 2 ? "1" : "0";
                 run.Rows[2].Cells[7].Value = "1";
                 Ui.Field<RadioButton>(page, "radioButton_velMove").Checked = true;
             });
