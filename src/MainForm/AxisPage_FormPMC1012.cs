@@ -372,8 +372,16 @@ namespace AlviVio.MainForm
             {
                 double interval = 0;
                 int loopNum = 0;
-                interval = Convert.ToDouble(textBox_interval.Text);
-                loopNum = Convert.ToInt32(textBox_count.Text);
+                try
+                {
+                    interval = Convert.ToDouble(textBox_interval.Text);
+                    loopNum = Convert.ToInt32(textBox_count.Text);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "数据转换异常");
+                    return;
+                }
                 stopCommand = false;
 
                 for (ushort i = 0; i < Global.Instance.AllCardList[objectNo].AxisNum; i++)

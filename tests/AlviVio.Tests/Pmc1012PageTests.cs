@@ -105,5 +105,20 @@ namespace AlviVio.Tests
             Assert.True(Ui.WaitFor(() => Equals(state.Rows[2].Cells[4].Value, "指令停止")));
             Ui.Do(() => { page.Close(); monitor.Close(); });
         }
+
+        [Fact]
+        public void ReciprocatingWithAnEmptyIntervalIsRefusedAndTheAxisStaysPut()
+        {
+            var (page, monitor, _, state) = OpenPicking(3);
+            Ui.Do(() =>
+            {
+                Ui.Field<RadioButton>(page, "radioButton_reciprocating").Checked = true;
+                Ui.Field<TextBox>(page, "textBox_interval").Text = "";
+            });
+            Ui.Post(() => Ui.Call(page, "button_Click", Ui.Field<Button>(page, "button_Start"), EventArgs.Empty));
+            Ui.MessageBoxText();
+            Assert.False(Ui.WaitFor(() => Convert.ToDouble(state.Rows[3].Cells[1].Value) != 0, 1000));
+            Ui.Do(() => { page.Close(); monitor.Close(); });
+        }
     }
 }
