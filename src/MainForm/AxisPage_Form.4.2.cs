@@ -242,14 +242,19 @@ namespace AlviVio.MainForm
 
         /// <summary>
         /// This runs synchronously on the calling thread, and the card's return codes are ignored.
-        /// Every listed key must already exist, or the indexer throws KeyNotFoundException. Text
-        /// that does not parse also throws. For example, "-" or "1.2.3" throws FormatException,
-        /// ToUInt16 of "-1" throws OverflowException, and ToUInt16 of "1.5" throws FormatException.
+        /// Every listed key must already exist, or the indexer throws KeyNotFoundException. If any
+        /// value does not parse, such as "-" or "1.2.3", or "-1" or "1.5" for a UInt16, nothing is
+        /// written.
         /// </summary>
         private void paraSet_ToCard(ushort _connectNo, ushort _axisNo)  /* 参数批量设置-从Dictionary COPY到控制卡 */
         {
             if (MainWindows.isConnect)
             {
+                if (!paraValues_Convertible())
+                {
+                    MessageBox.Show("参数值无效", "Exception");
+                    return;
+                }
                 double min_even_time = Convert.ToDouble(paraValue_Dictionary[1]);
                 Global.Instance.MotionFuncHandle.mc_set_axis_min_even_time(_connectNo, _axisNo, min_even_time);
 
@@ -326,6 +331,32 @@ namespace AlviVio.MainForm
                 Global.Instance.MotionFuncHandle.mc_set_axis_inio_prm(_connectNo, _axisNo, (int)RT_IN_TYPE_DEF.IN_INPS
                                                                         , en_logic_INPS, signal_source_INPS, trigger_mode_INPS);
 
+            }
+        }
+
+        private bool paraValues_Convertible()
+        {
+            int[] doubleKeys = { 1, 3, 4, 6, 8, 9, 10, 11, 12, 13, 14, 15, 23, 24 };
+            int[] ushortKeys = { 2, 5, 17, 18, 19, 21, 22, 25, 27, 28, 29, 30, 31, 32, 34, 35, 36, 38, 39, 40, 42, 43, 44, 46, 47, 48 };
+            try
+            {
+                foreach (int key in doubleKeys)
+                {
+                    Convert.ToDouble(paraValue_Dictionary[key]);
+                }
+                foreach (int key in ushortKeys)
+                {
+                    Convert.ToUInt16(paraValue_Dictionary[key]);
+                }
+                return true;
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+            catch (OverflowException)
+            {
+                return false;
             }
         }
 
